@@ -6,7 +6,6 @@ using PLC0222;
 using PRL0HA216V1;
 using PRL0HA216V2;
 using PRN0N618;
-using LOG;
 using PRL0HA613;
 
 namespace Process_Gate_Managment_System

@@ -341,15 +341,15 @@ namespace Process_Gate_Managment_System
             }
 
             /// <summary>
-            /// Milliseconds; a stored value of 0 means unset and gives 5000, while any other value,
-            /// such as 2000, is returned unchanged.
+            /// Seconds, as the rollcall settings store it (3 to 10); a stored value of 0 means unset
+            /// and gives 5, while any other value is returned unchanged.
             /// </summary>
             public static int ComputerMessageTime
             {
                 get
                 {
                     if (Process_Gate_Managment_System.Properties.Settings.Default.RollCallComputerMessageTime == 0)
-                        return 5 * 1000;
+                        return 5;
                     else
                         return Process_Gate_Managment_System.Properties.Settings.Default.RollCallComputerMessageTime;
                 }

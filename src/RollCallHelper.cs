@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
+using Process_Gate_Managment_System.Forms.Main;
 
 namespace Process_Gate_Managment_System {
    /// <summary>

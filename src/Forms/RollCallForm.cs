@@ -276,9 +276,9 @@ namespace Process_Gate_Managment_System.Forms
             // On check-out the locker is taken back from the member. On check-in it is handed to
             // the member.
             if (Type == RollCallType.Logout)
-                LockHistory.DeliveryLockFromMember(Database, Member, Lock, Date.Now(), Time.Now(), ref Code);
+                LockHistory.DeliveryLockFromMember(Database, Member, Lock, Date.Now(), Time.Now(), out Code);
             else
-                LockHistory.DeliveryLockToMember(Database, Member, Lock, Date.Now(), Time.Now(), ref Code);
+                LockHistory.DeliveryLockToMember(Database, Member, Lock, Date.Now(), Time.Now(), out Code);
             // The window closes after the delivery call whatever the returned Code is.
             Close();
         }

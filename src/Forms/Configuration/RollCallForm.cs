@@ -1,6 +1,5 @@
 using Process_Gate_Managment_System.Classes;
 using Process_Gate_Managment_System.Forms.Main;
-using Process_Gate_Managment_System.Utility;
 using System;
 using System.Windows.Forms;
 

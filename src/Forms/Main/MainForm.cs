@@ -456,7 +456,7 @@ namespace Process_Gate_Managment_System.Forms.Main
             }
         }
 
-        private void OpenLock(int LockID)
+        public void OpenLock(int LockID)
         {
             Log.Lock LockObject = Log.Lock.GetByID(GetDatabase(), LockID);
             if (LockObject != null)
@@ -488,7 +488,7 @@ namespace Process_Gate_Managment_System.Forms.Main
                     Timer.Tick += (object Sender1) =>
                     {
                        string FileName = OpenFileDialog.FileNames[Index];
-                       PRL0HA216V1.Card.Copy(Config.Gate.SourceCardsFile, FileName);
+                       Card.Copy(Config.Gate.SourceCardsFile, FileName);
                        Index++;
                     };
                     Timer.Finished += (object Sender) =>
@@ -639,7 +639,7 @@ namespace Process_Gate_Managment_System.Forms.Main
             Runspace.Open();
             RunspaceInvoke RunspaceInvoke = new RunspaceInvoke(Runspace);
             Pipeline Pipeline = Runspace.CreatePipeline();
-            Command Command = new Command("Restart-NetAdapter");
+            System.Management.Automation.Runspaces.Command Command = new System.Management.Automation.Runspaces.Command("Restart-NetAdapter");
             CommandParameter CommandParameter = new CommandParameter("Name","Ethernet");
             Command.Parameters.Add(CommandParameter);
             Pipeline.Commands.Add(Command);
@@ -1069,7 +1069,7 @@ namespace Process_Gate_Managment_System.Forms.Main
                 {
                     int Hour = Rollcalls[i].LoginTime.Hour + Config.RollCall.LogoutTimeout;
                     Process.Time Time = new Process.Time(Hour, Rollcalls[i].LoginTime.Minute, Rollcalls[i].LoginTime.Second);
-                    if (Process.Time.Now().sub(Rollcalls[i].LoginTime) < Config.RollCall.LogoutTimeout * 60 * 60) { continue; }
+                    if (Process.Time.Now().sub(Rollcalls[i].LoginTime) < Config.RollCall.LogoutTimeout * 60) { continue; }
                     Log.Register Register = Log.Register.GetById(GetDatabase(), Rollcalls[i].RegisterId);
                     if (Register == null) { continue; }
                     Log.Member Member = Register.GetMember(GetDatabase());
