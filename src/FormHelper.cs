@@ -35,9 +35,9 @@ namespace Process_Gate_Managment_System
             Form.StartPosition = FormStartPosition.Manual;
             Form.Location = GetLocation(Form);
             Forms.Add(Form);
-            // Show runs only when called off the UI thread, marshalled through the main form; a
-            // call made on the UI thread positions and tracks the form but never shows it.
+            // Off the UI thread, Show is marshalled through the main form.
             if (MainForm.InvokeRequired) MainForm.BeginInvoke(new MethodInvoker(() => { Form.Show(); }));
+            else Form.Show();
         }
         #endregion
 

@@ -32,6 +32,7 @@ namespace Process_Gate_Managment_System.Tests
         public Gate()
         {
             Properties.Settings.Default.Reset();
+            Config.Connection.Databasename = Environment.GetEnvironmentVariable("GATE_DB") ?? "gate";
             Config.Gate.RemotePort = FreePort(SocketType.Stream, ProtocolType.Tcp);
             Config.Gate.NetPort = Config.Lock.NetPort = FreePort(SocketType.Dgram, ProtocolType.Udp);
             Sql("truncate salons, members, plannings, time_tables, registers, rollcalls, lockers, lock_histories, activities, fingerprints restart identity cascade");
@@ -71,7 +72,7 @@ namespace Process_Gate_Managment_System.Tests
 
         public static Log.Database Database
         {
-            get { return new Log.Database("127.0.0.1", "gate", "gate", "gate"); }
+            get { return new Log.Database("127.0.0.1", Config.Connection.Databasename, "gate", "gate"); }
         }
 
         /// <summary>
@@ -79,7 +80,7 @@ namespace Process_Gate_Managment_System.Tests
         /// </summary>
         public static object Sql(string Text, params object[] Values)
         {
-            using (NpgsqlConnection Connection = new NpgsqlConnection("Host=127.0.0.1;Database=gate;Username=gate;Password=gate"))
+            using (NpgsqlConnection Connection = new NpgsqlConnection("Host=127.0.0.1;Username=gate;Password=gate;Database=" + Config.Connection.Databasename))
             using (NpgsqlCommand Command = new NpgsqlCommand(Text, Connection))
             {
                 Connection.Open();

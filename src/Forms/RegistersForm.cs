@@ -1,6 +1,5 @@
 using Log;
 using System;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace Process_Gate_Managment_System.Forms
@@ -52,12 +51,7 @@ namespace Process_Gate_Managment_System.Forms
             if (this.ListView.SelectedItems.Count == 0)
                 return;
             Register Register = (Register)this.ListView.SelectedItems[0].Tag;
-            // Validation reports through FormHelper.Add, which only shows a window when it is
-            // called off the UI thread, so it runs on a pool thread as a card read would.
-            ThreadPool.QueueUserWorkItem((object State) =>
-            {
-                RollCallHelper.Validation(this.MainForm.Server, this.FormHelper, this.Database, this.Member, Register, Register.GetPlanning(this.Database).GetSalon(this.Database));
-            });
+            RollCallHelper.Validation(this.MainForm.Server, this.FormHelper, this.Database, this.Member, Register, Register.GetPlanning(this.Database).GetSalon(this.Database));
             this.Close();
         }
 

@@ -541,9 +541,8 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 		/// </summary>
 		private void SetSalon()
 		{
-			// Only stored hall IDs 1 to 4 are looked up. Any other ID leaves the hall list
-			// unselected even if a hall with that ID is listed.
-			if (Config.Gate.Salon1.ID >= 1 && Config.Gate.Salon1.ID <= 4)
+			// Only a stored hall ID is looked up; 0 means no hall.
+			if (Config.Gate.Salon1.ID >= 1)
 			{
 				for (int i = 0; i < Salon1NameCmb.Items.Count; i++)
 					if (((Item)Salon1NameCmb.Items[i]).Id == Config.Gate.Salon1.ID)
@@ -575,7 +574,7 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 			if (Config.Gate.Salon1.RollCallType >= 0 && Config.Gate.Salon1.RollCallType <= 1)
 				Salon1RollCallTypeCmb.SelectedIndex = Config.Gate.Salon1.RollCallType;
 
-			if (Config.Gate.Salon2.ID >= 1 && Config.Gate.Salon2.ID <= 4)
+			if (Config.Gate.Salon2.ID >= 1)
 			{
 				for (int i = 0; i < Salon2NameCmb.Items.Count; i++)
 					if (((Item)Salon2NameCmb.Items[i]).Id == Config.Gate.Salon2.ID)
@@ -601,7 +600,7 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 			if (Config.Gate.Salon2.RollCallType >= 0 && Config.Gate.Salon2.RollCallType <= 1)
 				Salon2RollCallTypeCmb.SelectedIndex = Config.Gate.Salon2.RollCallType;
 
-			if (Config.Gate.Salon3.ID >= 1 && Config.Gate.Salon3.ID <= 4)
+			if (Config.Gate.Salon3.ID >= 1)
 			{
 				for (int i = 0; i < Salon3NameCmb.Items.Count; i++)
 					if (((Item)Salon3NameCmb.Items[i]).Id == Config.Gate.Salon3.ID)
@@ -627,7 +626,7 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 			if (Config.Gate.Salon3.RollCallType >= 0 && Config.Gate.Salon3.RollCallType <= 1)
 				Salon3RollCallTypeCmb.SelectedIndex = Config.Gate.Salon3.RollCallType;
 
-			if (Config.Gate.Salon4.ID >= 1 && Config.Gate.Salon4.ID <= 4)
+			if (Config.Gate.Salon4.ID >= 1)
 			{
 				for (int i = 0; i < Salon4NameCmb.Items.Count; i++)
 					if (((Item)Salon4NameCmb.Items[i]).Id == Config.Gate.Salon4.ID)

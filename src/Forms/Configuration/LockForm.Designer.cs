@@ -105,8 +105,9 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // StatusLbl
             // 
-            this.StatusLbl.Location = new System.Drawing.Point(248, 15);
-            this.StatusLbl.Size = new System.Drawing.Size(210, 16);
+            this.StatusLbl.AutoSize = true;
+            this.StatusLbl.Location = new System.Drawing.Point(378, 17);
+            this.StatusLbl.Size = new System.Drawing.Size(77, 14);
             this.StatusLbl.Text = "وضعیت رختکن";
             // 
             // StatusCmb
@@ -121,8 +122,9 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // SystemMessageStatusLbl
             // 
-            this.SystemMessageStatusLbl.Location = new System.Drawing.Point(20, 15);
-            this.SystemMessageStatusLbl.Size = new System.Drawing.Size(210, 16);
+            this.SystemMessageStatusLbl.AutoSize = true;
+            this.SystemMessageStatusLbl.Location = new System.Drawing.Point(118, 17);
+            this.SystemMessageStatusLbl.Size = new System.Drawing.Size(109, 14);
             this.SystemMessageStatusLbl.Text = "نمایش پیام در سیستم";
             // 
             // SystemMessageStatusCmb
@@ -137,8 +139,9 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // AllocateTypeLbl
             // 
-            this.AllocateTypeLbl.Location = new System.Drawing.Point(248, 70);
-            this.AllocateTypeLbl.Size = new System.Drawing.Size(210, 16);
+            this.AllocateTypeLbl.AutoSize = true;
+            this.AllocateTypeLbl.Location = new System.Drawing.Point(351, 72);
+            this.AllocateTypeLbl.Size = new System.Drawing.Size(104, 14);
             this.AllocateTypeLbl.Text = "نحوه تخصیص رختکن";
             // 
             // AllocateTypeCmb
@@ -154,8 +157,9 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // SalonLbl
             // 
-            this.SalonLbl.Location = new System.Drawing.Point(20, 70);
-            this.SalonLbl.Size = new System.Drawing.Size(210, 16);
+            this.SalonLbl.AutoSize = true;
+            this.SalonLbl.Location = new System.Drawing.Point(160, 72);
+            this.SalonLbl.Size = new System.Drawing.Size(67, 14);
             this.SalonLbl.Text = "سالن رختکن";
             // 
             // SalonCmb
@@ -167,8 +171,9 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // TypeLbl
             // 
-            this.TypeLbl.Location = new System.Drawing.Point(248, 125);
-            this.TypeLbl.Size = new System.Drawing.Size(210, 16);
+            this.TypeLbl.AutoSize = true;
+            this.TypeLbl.Location = new System.Drawing.Point(398, 127);
+            this.TypeLbl.Size = new System.Drawing.Size(57, 14);
             this.TypeLbl.Text = "نوع کنترلر";
             // 
             // TypeCmb
@@ -185,8 +190,9 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // OpenTimeLbl
             // 
-            this.OpenTimeLbl.Location = new System.Drawing.Point(20, 125);
-            this.OpenTimeLbl.Size = new System.Drawing.Size(210, 16);
+            this.OpenTimeLbl.AutoSize = true;
+            this.OpenTimeLbl.Location = new System.Drawing.Point(132, 127);
+            this.OpenTimeLbl.Size = new System.Drawing.Size(95, 14);
             this.OpenTimeLbl.Text = "زمان باز بودن قفل";
             // 
             // OpenTimeTxt
@@ -200,8 +206,9 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // ReaderPortLbl
             // 
-            this.ReaderPortLbl.Location = new System.Drawing.Point(248, 180);
-            this.ReaderPortLbl.Size = new System.Drawing.Size(210, 16);
+            this.ReaderPortLbl.AutoSize = true;
+            this.ReaderPortLbl.Location = new System.Drawing.Point(378, 182);
+            this.ReaderPortLbl.Size = new System.Drawing.Size(77, 14);
             this.ReaderPortLbl.Text = "پورت کارتخوان";
             // 
             // ReaderPortCmb
@@ -212,8 +219,9 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // ReaderAddressLbl
             // 
-            this.ReaderAddressLbl.Location = new System.Drawing.Point(20, 180);
-            this.ReaderAddressLbl.Size = new System.Drawing.Size(210, 16);
+            this.ReaderAddressLbl.AutoSize = true;
+            this.ReaderAddressLbl.Location = new System.Drawing.Point(146, 182);
+            this.ReaderAddressLbl.Size = new System.Drawing.Size(81, 14);
             this.ReaderAddressLbl.Text = "آدرس کارتخوان";
             // 
             // ReaderAddressTxt
@@ -227,8 +235,9 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // IPLbl
             // 
-            this.IPLbl.Location = new System.Drawing.Point(248, 235);
-            this.IPLbl.Size = new System.Drawing.Size(210, 16);
+            this.IPLbl.AutoSize = true;
+            this.IPLbl.Location = new System.Drawing.Point(406, 237);
+            this.IPLbl.Size = new System.Drawing.Size(49, 14);
             this.IPLbl.Text = "آدرس IP";
             // 
             // IPTxt
@@ -240,8 +249,9 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // NetPortLbl
             // 
-            this.NetPortLbl.Location = new System.Drawing.Point(20, 235);
-            this.NetPortLbl.Size = new System.Drawing.Size(210, 16);
+            this.NetPortLbl.AutoSize = true;
+            this.NetPortLbl.Location = new System.Drawing.Point(166, 237);
+            this.NetPortLbl.Size = new System.Drawing.Size(61, 14);
             this.NetPortLbl.Text = "پورت شبکه";
             // 
             // NetPortTxt

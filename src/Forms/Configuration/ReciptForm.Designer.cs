@@ -73,8 +73,9 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // HeaderLbl
             // 
-            this.HeaderLbl.Location = new System.Drawing.Point(20, 15);
-            this.HeaderLbl.Size = new System.Drawing.Size(438, 16);
+            this.HeaderLbl.AutoSize = true;
+            this.HeaderLbl.Location = new System.Drawing.Point(385, 17);
+            this.HeaderLbl.Size = new System.Drawing.Size(70, 14);
             this.HeaderLbl.Text = "سربرگ فیش";
             // 
             // HeaderTxt
@@ -87,8 +88,9 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // FooterLbl
             // 
-            this.FooterLbl.Location = new System.Drawing.Point(20, 125);
-            this.FooterLbl.Size = new System.Drawing.Size(438, 16);
+            this.FooterLbl.AutoSize = true;
+            this.FooterLbl.Location = new System.Drawing.Point(388, 127);
+            this.FooterLbl.Size = new System.Drawing.Size(67, 14);
             this.FooterLbl.Text = "پاورقی فیش";
             // 
             // FooterTxt

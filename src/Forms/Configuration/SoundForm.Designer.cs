@@ -49,7 +49,7 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // CancelBtn
             // 
             this.CancelBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.CancelBtn.Location = new System.Drawing.Point(96, 265);
+            this.CancelBtn.Location = new System.Drawing.Point(96, 275);
             this.CancelBtn.Size = new System.Drawing.Size(80, 28);
             this.CancelBtn.TabIndex = 2;
             this.CancelBtn.Text = "انصراف";
@@ -57,7 +57,7 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // AcceptBtn
             // 
-            this.AcceptBtn.Location = new System.Drawing.Point(10, 265);
+            this.AcceptBtn.Location = new System.Drawing.Point(10, 275);
             this.AcceptBtn.Size = new System.Drawing.Size(80, 28);
             this.AcceptBtn.TabIndex = 1;
             this.AcceptBtn.Text = "تایید";
@@ -73,25 +73,28 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             this.Panel.Controls.Add(this.LogoutLbl);
             this.Panel.Controls.Add(this.LogoutCmb);
             this.Panel.Location = new System.Drawing.Point(10, 87);
-            this.Panel.Size = new System.Drawing.Size(478, 170);
+            this.Panel.Size = new System.Drawing.Size(478, 180);
             this.Panel.TabIndex = 0;
             // 
             // VolumeLbl
             // 
-            this.VolumeLbl.Location = new System.Drawing.Point(20, 15);
-            this.VolumeLbl.Size = new System.Drawing.Size(438, 16);
+            this.VolumeLbl.AutoSize = true;
+            this.VolumeLbl.Location = new System.Drawing.Point(346, 17);
+            this.VolumeLbl.Size = new System.Drawing.Size(109, 14);
             this.VolumeLbl.Text = "بلندی صدا (0 تا 100)";
             // 
             // VolumeNum
             // 
+            this.VolumeNum.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.VolumeNum.Location = new System.Drawing.Point(20, 35);
             this.VolumeNum.Size = new System.Drawing.Size(438, 22);
             this.VolumeNum.TabIndex = 0;
             // 
             // LoginLbl
             // 
-            this.LoginLbl.Location = new System.Drawing.Point(20, 70);
-            this.LoginLbl.Size = new System.Drawing.Size(438, 16);
+            this.LoginLbl.AutoSize = true;
+            this.LoginLbl.Location = new System.Drawing.Point(375, 72);
+            this.LoginLbl.Size = new System.Drawing.Size(80, 14);
             this.LoginLbl.Text = "پیام صوتی ورود";
             // 
             // LoginCmb
@@ -112,8 +115,9 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             // 
             // LogoutLbl
             // 
-            this.LogoutLbl.Location = new System.Drawing.Point(20, 125);
-            this.LogoutLbl.Size = new System.Drawing.Size(438, 16);
+            this.LogoutLbl.AutoSize = true;
+            this.LogoutLbl.Location = new System.Drawing.Point(370, 127);
+            this.LogoutLbl.Size = new System.Drawing.Size(85, 14);
             this.LogoutLbl.Text = "پیام صوتی خروج";
             // 
             // LogoutCmb
@@ -154,7 +158,7 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.CancelBtn;
-            this.ClientSize = new System.Drawing.Size(500, 305);
+            this.ClientSize = new System.Drawing.Size(500, 315);
             this.Controls.Add(this.MainPanel);
             this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;

@@ -68,8 +68,9 @@ namespace Process_Gate_Managment_System.Forms.Main
             // 
             // PasswordLbl
             // 
-            this.PasswordLbl.Location = new System.Drawing.Point(134, 10);
-            this.PasswordLbl.Size = new System.Drawing.Size(210, 16);
+            this.PasswordLbl.AutoSize = true;
+            this.PasswordLbl.Location = new System.Drawing.Point(289, 12);
+            this.PasswordLbl.Size = new System.Drawing.Size(52, 14);
             this.PasswordLbl.Text = "رمز عبور";
             // 
             // PasswordTxt
