@@ -64,7 +64,11 @@ namespace Process_Gate_Managment_System.Tests
         public void Dispose()
         {
             if (MainForm == null) return;
-            Ui(() => MainForm.Close());
+            if (!MainForm.IsDisposed)
+                Ui(() =>
+                {
+                    foreach (Form Form in Application.OpenForms.Cast<Form>().ToList()) Form.Close();
+                });
             Thread.Join(10000);
         }
 
@@ -216,7 +220,7 @@ namespace Process_Gate_Managment_System.Tests
         public T Window<T>(int Milliseconds = 8000) where T : Form
         {
             T Found = null;
-            WaitFor(() => { Ui(() => Found = Application.OpenForms.OfType<T>().FirstOrDefault()); return Found != null; }, Milliseconds);
+            WaitFor(() => { Ui(() => Found = Application.OpenForms.OfType<T>().FirstOrDefault(Form => Form.Visible)); return Found != null; }, Milliseconds);
             return Found;
         }
 

@@ -47,11 +47,7 @@ namespace Process_Gate_Managment_System.Forms
                 this.PictureBox.BackgroundImage = this.Member.Picture != null && this.Member.Picture.Width > 10 ? this.Member.Picture : Properties.Resources.FaceIcon128x128;
             }
 
-            // A configured time of 0 falls back to 5 seconds, as on the rollcall window.
-            if (Config.RollCall.ComputerMessageTime == 0)
-                this.Timer.Interval = 5000;
-            else
-                this.Timer.Interval = Config.RollCall.ComputerMessageTime * 1000;
+            this.Timer.Interval = Config.RollCall.ComputerMessageTime * 1000;
             this.Timer.Enabled = true;
         }
         #endregion
