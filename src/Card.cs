@@ -1,7 +1,8 @@
+extern alias JetOleDb;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
+using JetOleDb::System.Data.OleDb;
 using System.Text;
 
 namespace Process_Gate_Managment_System
@@ -90,7 +91,7 @@ namespace Process_Gate_Managment_System
                     {
                         Table = new DataTable();
                         OleDbCommand.CommandType = CommandType.Text;
-                        OleDbDataAdapter NewOleDbDataAdapter = new System.Data.OleDb.OleDbDataAdapter(OleDbCommand);
+                        OleDbDataAdapter NewOleDbDataAdapter = new OleDbDataAdapter(OleDbCommand);
                         NewOleDbDataAdapter.Fill(Table);
                     }
 
