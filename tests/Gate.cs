@@ -1,6 +1,8 @@
 using Npgsql;
 using Process_Gate_Managment_System.Forms.Main;
 using System;
+using System.ComponentModel;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -31,7 +33,9 @@ namespace Process_Gate_Managment_System.Tests
 
         public Gate()
         {
-            Properties.Settings.Default.Reset();
+            // Reset would reload what an earlier test saved, so every setting is set to its default here.
+            foreach (SettingsProperty Property in Properties.Settings.Default.Properties)
+                Properties.Settings.Default[Property.Name] = TypeDescriptor.GetConverter(Property.PropertyType).ConvertFromInvariantString((string)Property.DefaultValue);
             Config.Connection.Databasename = Environment.GetEnvironmentVariable("GATE_DB") ?? "gate";
             Config.Gate.RemotePort = FreePort(SocketType.Stream, ProtocolType.Tcp);
             Config.Gate.NetPort = Config.Lock.NetPort = FreePort(SocketType.Dgram, ProtocolType.Udp);
