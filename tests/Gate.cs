@@ -230,12 +230,12 @@ namespace Process_Gate_Managment_System.Tests
 
         public static T Field<T>(object Object, string Name)
         {
-            for (Type Type = Object.GetType(); Type != null; Type = Type.BaseType)
+            for (Type Type = Object as Type ?? Object.GetType(); Type != null; Type = Type.BaseType)
             {
                 FieldInfo Field = Type.GetField(Name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
-                if (Field != null) return (T)Field.GetValue(Object);
+                if (Field != null) return (T)Field.GetValue(Object is Type ? null : Object);
                 PropertyInfo Property = Type.GetProperty(Name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
-                if (Property != null) return (T)Property.GetValue(Object);
+                if (Property != null) return (T)Property.GetValue(Object is Type ? null : Object);
             }
             throw new MissingMemberException(Name);
         }

@@ -206,5 +206,25 @@ namespace Process_Gate_Managment_System.Tests
             Assert.True(MainForm.IsDisposed);
             Assert.Throws<SocketException>(() => new Gate.Club());
         }
+
+        [Fact]
+        public void Club_commands_and_a_short_key_open_doors_and_a_locker()
+        {
+            Config.Lock.Salon = Gate.Salon("Pool");
+            int Locker = Gate.Locker(Config.Lock.Salon, 7);
+            Config.Gate.Salon3.Shortkey = "F3";
+            Gate.Start();
+            using (var Club = new Gate.Club())
+            {
+                Club.Send("OPEN");
+                Assert.True(Gate.Printed("[TIMAX] SetRelay 1 127.0.0.2 3"));
+                Club.Send("LOCK:" + Locker);
+                Assert.True(Gate.Printed("[PCL0N518] Open COM1 1 7 3"));
+                Assert.True(Shown(Gate, "قفل باز شد!"));
+            }
+            var Pressed = Gate.Field<EventHandler>(typeof(Process.KeyboardListener), "s_KeyEventHandler");
+            Pressed(null, new Process.KeyboardListener.UniversalKeyEventArgs(Keys.F3));
+            Assert.True(Gate.Printed("[TIMAX] SetRelay 3 127.0.0.2 3"));
+        }
     }
 }
