@@ -189,5 +189,13 @@ namespace Process_Gate_Managment_System.Tests
         }
 
         #endregion
+
+        [Fact]
+        public void Spoken_sessions_and_end_date_name_their_clips()
+        {
+            string Sounds = System.Windows.Forms.Application.StartupPath + @"\Sounds\";
+            Assert.Equal(new[] { Sounds + @"Numbers\12.mp3", Sounds + @"Info\Session.mp3" }, SoundHelper.GenerateSessionAndExpireDate(null, 12));
+            Assert.Equal(new[] { Sounds + @"Numbers\12.mp3", Sounds + @"Info\Session.mp3", Sounds + @"Info\ExpireDate.mp3", Sounds + @"Numbers\20.mp3", Sounds + @"Months\5.mp3", Sounds + @"Numbers\1403.mp3" }, SoundHelper.GenerateSessionAndExpireDate(new Process.Date(1403, 5, 20), 12));
+        }
     }
 }
