@@ -22,10 +22,9 @@ namespace Stimulsoft.Report
             set { Variables[Name] = value; }
         }
 
-        // The callers build Windows paths, so '\' is read as the directory separator.
         public void Load(string Path)
         {
-            Template = File.ReadAllText(Path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
+            Template = File.ReadAllText(Path);
         }
 
         // A text template has nothing to compile.
