@@ -204,6 +204,7 @@ namespace Process_Gate_Managment_System.Tests
                 Gate.Field<Button>(MainForm, "ExitBtn").PerformClick();
             });
             Assert.True(MainForm.IsDisposed);
+            Assert.False(Gate.Field<NotifyIcon>(MainForm, "NotifyIcon").Visible);
             Assert.Throws<SocketException>(() => new Gate.Club());
         }
 

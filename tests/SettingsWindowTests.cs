@@ -1,6 +1,7 @@
 using Process_Gate_Managment_System.Forms.Configuration;
 using System;
 using System.Configuration;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -158,6 +159,23 @@ namespace Process_Gate_Managment_System.Tests
             });
             Assert.Equal(Salon, Config.Lock.Salon);
             Assert.Equal(9, Config.Lock.OpenTime);
+        }
+
+        [Fact]
+        public void Accept_keeps_the_settings_it_only_read()
+        {
+            Gate.Start();
+            // As at a first start: no user.config, so every setting is read from its default.
+            foreach (string UserConfig in Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories))
+                if (UserConfig.Contains(typeof(Gate).Assembly.GetName().Name + "_")) File.Delete(UserConfig);
+            Properties.Settings.Default.Reload();
+            string Servername = Config.Connection.Servername, Databasename = Config.Connection.Databasename, Username = Config.Login.Username;
+            Form Form = Show(typeof(ReciptForm));
+            Assert.False(Click(Form, () => { Txt(Form, "HeaderTxt").Text = "Welcome"; Txt(Form, "FooterTxt").Text = "Goodbye"; }));
+            Properties.Settings.Default.Reload();
+            Assert.Equal(Servername, Config.Connection.Servername);
+            Assert.Equal(Databasename, Config.Connection.Databasename);
+            Assert.Equal(Username, Config.Login.Username);
         }
 
         [Theory]

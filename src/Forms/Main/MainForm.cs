@@ -659,6 +659,7 @@ namespace Process_Gate_Managment_System.Forms.Main
 
         private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
         {
+            NotifyIcon.Visible = false;
             Server.Stop();
             if (Timer1 != null) Timer1.Enabled = false;
             if (Timer2 != null) Timer2.Enabled = false;
