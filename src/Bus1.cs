@@ -73,13 +73,13 @@ namespace Process_Gate_Managment_System
             Command.Add("Address", Address);
             Command.Add("Relay", Relay);
             Command.Add("Time", Time);
-            Commands.Add(Command);
+            lock (Commands) Commands.Add(Command);
         }
         void UploadCard()
         {
             Command Command = new Command("UploadCard");
             Command.Add("Address", ReaderAddress);
-            Commands.Add(Command);
+            lock (Commands) Commands.Add(Command);
         }
         void SetDateTime()
         {
@@ -89,13 +89,13 @@ namespace Process_Gate_Managment_System
             Command.Add("Day", Date.Now().Day);
             Command.Add("Hour", Process.Time.Now().Hour);
             Command.Add("Minute", Process.Time.Now().Minute);
-            Commands.Add(Command);
+            lock (Commands) Commands.Add(Command);
         }
         public void ShowNumber(int Number)
         {
             Command Command = new Command("ShowNumber");
             Command.Add("Number", Number);
-            Commands.Add(Command);
+            lock (Commands) Commands.Add(Command);
         }
         public void Load()
         {
@@ -126,8 +126,12 @@ namespace Process_Gate_Managment_System
             // any earlier commands.
             if (Commands.Count > 0)
             {
-                Command Command = Commands[0];
-                Commands.RemoveAt(0);
+                Command Command;
+                lock (Commands)
+                {
+                    Command = Commands[0];
+                    Commands.RemoveAt(0);
+                }
                 #region OpenLock
                 if (Command.Name == "OpenLock")
                 {
@@ -227,10 +231,10 @@ namespace Process_Gate_Managment_System
         }
         private void Timer_Finished(object Sender)
         {
-            // Once the timer finishes, the queue is set to null, so Open or ShowNumber calls made
-            // afterwards would throw, and Start would create a new timer that still has no queue.
+            // Once the timer finishes, the queue starts empty again, so a later Start creates a new
+            // timer that Open and ShowNumber can still queue commands for.
             Timer = null;
-            Commands = null;
+            Commands = new List<Command>();
         }
         #endregion
     }

@@ -86,7 +86,7 @@ namespace Process_Gate_Managment_System
             Command.Add("Address", Address);
             Command.Add("Relay", Relay);
             Command.Add("Time", Time);
-            Commands.Add(Command);
+            lock (Commands) Commands.Add(Command);
         }
 
         /// <summary>
@@ -123,10 +123,14 @@ namespace Process_Gate_Managment_System
         {
             if (Commands.Count > 0)
             {
-                var Command = Commands[0];
+                Command Command;
                 // The command is removed before it is sent, so a failed open is not retried on a
                 // later tick.
-                Commands.RemoveAt(0);
+                lock (Commands)
+                {
+                    Command = Commands[0];
+                    Commands.RemoveAt(0);
+                }
                 if (Command.Name == "OpenLock")
                 {
                     byte Address = (byte)Command.GetValue("Address");
@@ -142,7 +146,7 @@ namespace Process_Gate_Managment_System
                         // A new SDK is created on every command at a fixed 9600 baud; the port and
                         // address come from the queued command.
                         PCL0N518.SDK SDK = new PCL0N518.SDK(Port, 9600, Address);
-                        int Error = 3;
+                        int Error = 0;
                         do
                         {
                             System.Threading.Thread.Sleep(1000);
@@ -155,7 +159,7 @@ namespace Process_Gate_Managment_System
                                 return;
                             }
                             Error++;
-                        } while (Error < 1);
+                        } while (Error < 3);
                     }
                     else if (ControllerType == ControllerType.PLC0222)
                     {
@@ -185,7 +189,7 @@ namespace Process_Gate_Managment_System
         private void Timer_Finished(object Sender)
         {
             Timer = null;
-            Commands = null;
+            Commands = new List<Command>();
         }
 
         #endregion

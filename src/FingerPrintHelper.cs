@@ -24,13 +24,12 @@ namespace Process_Gate_Managment_System
                 using (var Scope = UnmanegedMemoryScope.Begin())
                 {
 
-                    var UCBioApi = new UCBioApi();
+                    using var UCBioApi = new UCBioApi();
 
                     UCBioApi.SetTemplateFormat(TemplateFormat.TEMPLATE_FORMAT_SUPREMA);
                     FingerprintData = UCBioApi.ConvertToFingerprintData(Template, Paliz.Utility.Fingerprint.Union.TemplateFormat.TEMPLATE_FORMAT_SUPREMA, Paliz.Utility.Fingerprint.Union.FingerID.UNKNOWN, Scope);
                     Quality = UCBioApi.GetQuality(FingerprintData);
 
-                    UCBioApi.Dispose();
                     return true;
                 }
             }
@@ -65,10 +64,17 @@ namespace Process_Gate_Managment_System
 
                     for (int i = 0; FingerPrints != null && i < FingerPrints.Length; i++)
                     {
-                        FingerprintData FingerprintData = new FingerprintData(FingerPrints[i].Data, TemplateFormat.TEMPLATE_FORMAT_SUPREMA, Paliz.Utility.Fingerprint.Union.Encoding.TEXTENCODE);
-                        // The member ID becomes the search key that Find casts back to an int.
-                        FingerprintData.UniqueID = (ulong)FingerPrints[i].MemberId;
-                        UCBioApi.FastSearchEngine.AddItem(FingerprintData);
+                        // A template that can't be read is passed over, so the others still load.
+                        try
+                        {
+                            FingerprintData FingerprintData = new FingerprintData(FingerPrints[i].Data, TemplateFormat.TEMPLATE_FORMAT_SUPREMA, Paliz.Utility.Fingerprint.Union.Encoding.TEXTENCODE);
+                            // The member ID becomes the search key that Find casts back to an int.
+                            FingerprintData.UniqueID = (ulong)FingerPrints[i].MemberId;
+                            UCBioApi.FastSearchEngine.AddItem(FingerprintData);
+                        }
+                        catch
+                        {
+                        }
                     }
 
                 }

@@ -802,7 +802,7 @@ namespace Process_Gate_Managment_System {
                   string Command = "";
                   if (Config.Gate.ControllerType == 1)
                      // Com پنل
-                     Command = string.Format("CMD-ID:000-NAME:DOOR-DELAY:{0}", Config.Gate.Salon1.Time * 1000);
+                     Command = string.Format("CMD-ID:000-NAME:DOOR-DELAY:{0}", OpenTime * 1000);
                   else if (Config.Gate.ControllerType == 2)
                      //Com Raw پنل
                      Command = "CMD-ID:000-NAME:OPEN-INDEX:1-DELAY:1000";
@@ -821,7 +821,7 @@ namespace Process_Gate_Managment_System {
                      // command is sent, and then stopped. This runs inside the timer tick.
                      PRN0N1117.SDK AVASDK = new PRN0N1117.SDK(Config.Gate.ControllerPort, 19200, 3, "");
                      AVASDK.Start();
-                     AVASDK.Open(1, (ushort)(Config.Gate.Salon1.Time * 1000));
+                     AVASDK.Open(1, (ushort)(OpenTime * 1000));
                      Thread.Sleep(1000);
                      AVASDK.Stop();
                   };
@@ -839,7 +839,7 @@ namespace Process_Gate_Managment_System {
                } else if (Config.Gate.ControllerType == 1 || Config.Gate.ControllerType == 2 || Config.Gate.ControllerType == 4) {
                   string Command = "";
                   if (Config.Gate.ControllerType == 1)
-                     Command = string.Format("CMD-ID:000-NAME:DOOR-DELAY:{0}", Config.Gate.Salon1.Time * 1000);
+                     Command = string.Format("CMD-ID:000-NAME:DOOR-DELAY:{0}", OpenTime * 1000);
                   else if (Config.Gate.ControllerType == 2)
                      Command = "CMD-ID:000-NAME:OPEN-INDEX:2-DELAY:1000";
                   else if (Config.Gate.ControllerType == 4) {
@@ -852,7 +852,7 @@ namespace Process_Gate_Managment_System {
                   t.Tick += (object Sender) => {
                      PRN0N1117.SDK AVASDK = new PRN0N1117.SDK(Config.Gate.ControllerPort, 19200, 3, "");
                      AVASDK.Start();
-                     AVASDK.Open(2, (ushort)(Config.Gate.Salon1.Time * 1000));
+                     AVASDK.Open(2, (ushort)(OpenTime * 1000));
                      Thread.Sleep(1000);
                      AVASDK.Stop();
                   };

@@ -36,6 +36,7 @@ namespace Process_Gate_Managment_System.Tests
             int Locker = Gate.Locker(Config.Lock.Salon, 7);
             Config.RollCall.InformationType = 1;
             Config.RollCall.InformationDetails = 3;
+            Gate.Sql("insert into fingerprints (member_id, data) values (@p0, 'unreadable')", Gate.Member("1002"));
             Gate.Sql("insert into fingerprints (member_id, data) values (@p0, @p1)", Member, Convert.ToBase64String(new byte[] { 1, 2, 3, 4 }));
             Gate.Start();
             using (var Club = new Gate.Club())
@@ -136,6 +137,24 @@ namespace Process_Gate_Managment_System.Tests
             var Alert = Gate.Window<Forms.Main.AlertForm>();
             Gate.Ui(() => Gate.Field<Button>(Alert, "YesBtn").PerformClick());
             Assert.True(Gate.WaitFor(() => Locker.Equals(Gate.Sql("select lock_id from lock_histories where member_id = @p0 and return_date is null", Member))));
+        }
+
+        [Fact]
+        public void Member_who_holds_a_locker_is_offered_no_other_on_the_rollcall_window()
+        {
+            int Member = Gate.Member(out int Register, AllocateLock: true);
+            int Held = Gate.Locker(Config.Gate.Salon1.ID, 7);
+            Gate.Locker(Config.Gate.Salon1.ID, 8);
+            Gate.Sql("insert into lock_histories (lock_id, member_id, delivery_date, delivery_time) values (@p0, @p1, current_date, localtime(0))", Held, Member);
+            Gate.Start();
+            using (var Club = new Gate.Club())
+                Club.Send("LOG:1001");
+            var Window = Gate.Window<Forms.RollCallForm>();
+            Gate.Ui(() =>
+            {
+                Assert.Equal("7", Gate.Field<Label>(Window, "LockValueLbl").Text);
+                Assert.False(Gate.Field<ListView>(Window, "ListView").Visible);
+            });
         }
 
         [Fact]

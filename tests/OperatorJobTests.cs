@@ -214,6 +214,7 @@ namespace Process_Gate_Managment_System.Tests
             Config.Lock.Salon = Gate.Salon("Pool");
             int Locker = Gate.Locker(Config.Lock.Salon, 7);
             Config.Gate.Salon3.Shortkey = "F3";
+            Config.Gate.Salon3.DoorIndex = 4;
             Gate.Start();
             using (var Club = new Gate.Club())
             {
@@ -225,7 +226,7 @@ namespace Process_Gate_Managment_System.Tests
             }
             var Pressed = Gate.Field<EventHandler>(typeof(Process.KeyboardListener), "s_KeyEventHandler");
             Pressed(null, new Process.KeyboardListener.UniversalKeyEventArgs(Keys.F3));
-            Assert.True(Gate.Printed("[TIMAX] SetRelay 3 127.0.0.2 3"));
+            Assert.True(Gate.Printed("[TIMAX] SetRelay 4 127.0.0.2 3"));
         }
     }
 }

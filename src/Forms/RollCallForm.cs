@@ -38,9 +38,9 @@ namespace Process_Gate_Managment_System.Forms
             if (Config.Lock.AllocateType == 0 && Type == RollCallType.Login)
             {
                 if (!Config.Lock.Status) return;
-                // This runs from the constructor, before Load fills the labels, so it sees the
-                // lock label's text as it stood at that moment.
-                if (LockValueLbl.Text != "")
+                // This runs from the constructor, before Load fills the labels, so it asks the
+                // locker itself whether the member already holds one.
+                if (Lock != null)
                 {
                     // MinimumSize and MaximumSize are changed before Size because the designer
                     // pins both at 450x620, and a Size outside those bounds would be clamped. A

@@ -70,6 +70,10 @@ namespace PRL0HA613
         {
         }
 
+        public void Stop()
+        {
+        }
+
         public void ShowMessage(string Text, uint Time, MessageBoxIcon Icon)
         {
             Write("ShowMessage", Text, Time, Icon);

@@ -36,9 +36,13 @@ namespace System.Management.Automation.Runspaces
         }
     }
 
-    public class Runspace
+    public class Runspace : IDisposable
     {
         public void Open()
+        {
+        }
+
+        public void Dispose()
         {
         }
 

@@ -125,19 +125,19 @@ namespace Process_Gate_Managment_System.Forms.Main
                 Salon4DoorIndex = Salon4DoorIndex > 0 ? Salon4DoorIndex - 1 : 0;
                 if (!string.IsNullOrEmpty(Salon1Shortkey) && UniversalKeyEventArgs.KeyData.ToString() == Salon1Shortkey)
                 {
-                    RollCallHelper.OpenDoor(this, 0x00);
+                    RollCallHelper.OpenDoor(this, (byte)Salon1DoorIndex);
                 }
                 else if (!string.IsNullOrEmpty(Salon2Shortkey) && UniversalKeyEventArgs.KeyData.ToString() == Salon2Shortkey)
                 {
-                    RollCallHelper.OpenDoor(this, 0x01);
+                    RollCallHelper.OpenDoor(this, (byte)Salon2DoorIndex);
                 }
                 else if (!string.IsNullOrEmpty(Salon3Shortkey) && UniversalKeyEventArgs.KeyData.ToString() == Salon3Shortkey)
                 {
-                    RollCallHelper.OpenDoor(this, 0x02);
+                    RollCallHelper.OpenDoor(this, (byte)Salon3DoorIndex);
                 }
                 else if (!string.IsNullOrEmpty(Salon4Shortkey) && UniversalKeyEventArgs.KeyData.ToString() == Salon4Shortkey)
                 {
-                    RollCallHelper.OpenDoor(this, 0x03);
+                    RollCallHelper.OpenDoor(this, (byte)Salon4DoorIndex);
                 }
             };
          }
@@ -635,7 +635,7 @@ namespace Process_Gate_Managment_System.Forms.Main
         private void RestartNetAdapter()
         {
             RunspaceConfiguration RunspaceConfiguration = RunspaceConfiguration.Create();
-            Runspace Runspace = RunspaceFactory.CreateRunspace(RunspaceConfiguration);
+            using Runspace Runspace = RunspaceFactory.CreateRunspace(RunspaceConfiguration);
             Runspace.Open();
             RunspaceInvoke RunspaceInvoke = new RunspaceInvoke(Runspace);
             Pipeline Pipeline = Runspace.CreatePipeline();
@@ -664,7 +664,9 @@ namespace Process_Gate_Managment_System.Forms.Main
             if (Timer1 != null) Timer1.Enabled = false;
             if (Timer2 != null) Timer2.Enabled = false;
             if (Access1ServiceTimer != null) Access1ServiceTimer.Enabled = false;
-            if (PRL0HA216V1SDK != null) PRL0HA216V1SDK.Stop();
+            if (Access2ServiceTimer != null) Access2ServiceTimer.Enabled = false;
+            if (PRL0HA613SDK != null) PRL0HA613SDK.Stop();
+            else if (PRL0HA216V1SDK != null) PRL0HA216V1SDK.Stop();
             else if (PRL0HA216V2SDK != null) PRL0HA216V2SDK.Stop();
             else if (PRN0N1117SDK != null) PRN0N1117SDK.Stop();
             else if (TIMAXSDK != null) TIMAXSDK.Stop();
@@ -676,12 +678,12 @@ namespace Process_Gate_Managment_System.Forms.Main
         {
             FormHelper = new FormHelper(this);
             GenerateShortKey();
-            GenerateDevice();
-            GenerateBus();
             GenerateServer();
             GenerateTimer();
             GenerateAccessService();
             GenerateFingerPrintHelper();
+            GenerateDevice();
+            GenerateBus();
             FillFields();
         }
 
@@ -747,7 +749,7 @@ namespace Process_Gate_Managment_System.Forms.Main
 
         private void PRL0HA613_CardRecevied(object Sender, object Object)
         {
-            Access1UserInterfaces.Add(new UserInterface((string)Object));
+            lock (Access1UserInterfaces) Access1UserInterfaces.Add(new UserInterface((string)Object));
         }
 
         private void PRL0HA613_SalonSelected(object Sender)
@@ -816,7 +818,7 @@ namespace Process_Gate_Managment_System.Forms.Main
 
         private void PRL0HA216_CardRecevied(object Sender, object Object)
         {
-            Access1UserInterfaces.Add(new UserInterface((string)Object));
+            lock (Access1UserInterfaces) Access1UserInterfaces.Add(new UserInterface((string)Object));
         }
 
         private void PRL0HA216_SalonSelected(object Sender)
@@ -962,7 +964,7 @@ namespace Process_Gate_Managment_System.Forms.Main
 
         private void PRL0HA216V2SDK_CardReceived(object sender, PRL0HA216V2.CardEventArgs e)
         {
-             Access1UserInterfaces.Add(new UserInterface(e.Number));
+             lock (Access1UserInterfaces) Access1UserInterfaces.Add(new UserInterface(e.Number));
         }
 
         private void PRL0HA216V2SDK_SelectionResultReceived(object sender, PRL0HA216V2.ButtonEventArgs e)
@@ -1033,18 +1035,18 @@ namespace Process_Gate_Managment_System.Forms.Main
 
         private void PRN0N1117SDK_CardReceived(object sender, PRN0N1117.CardEventArgs e)
         {
-             Access1UserInterfaces.Add(new UserInterface(e.Number));
+             lock (Access1UserInterfaces) Access1UserInterfaces.Add(new UserInterface(e.Number));
         }
 
         private void TIMAXSDK_FingerPrintReceived(object sender, TIMAX.FingerPrintEventArgs e)
         {
             if (e.IP == Config.Gate.IP)
             {
-                Access1UserInterfaces.Add(new UserInterface(e.Template));
+                lock (Access1UserInterfaces) Access1UserInterfaces.Add(new UserInterface(e.Template));
             }
             else if (e.IP == Config.Lock.IP)
             {
-                Access2UserInterfaces.Add(new UserInterface(e.Template));
+                lock (Access2UserInterfaces) Access2UserInterfaces.Add(new UserInterface(e.Template));
             }
         }
 
@@ -1052,11 +1054,11 @@ namespace Process_Gate_Managment_System.Forms.Main
         {
             if (e.IP == Config.Gate.IP)
             {
-                Access1UserInterfaces.Add(new UserInterface(e.Number));
+                lock (Access1UserInterfaces) Access1UserInterfaces.Add(new UserInterface(e.Number));
             }
             else if (e.IP == Config.Lock.IP)
             {
-                Access2UserInterfaces.Add(new UserInterface(e.Number));
+                lock (Access2UserInterfaces) Access2UserInterfaces.Add(new UserInterface(e.Number));
             }
         }
 
@@ -1117,9 +1119,13 @@ namespace Process_Gate_Managment_System.Forms.Main
 
         private void Access1ServiceTimer_Tick(object Sender)
         {
-            if (Access1UserInterfaces.Count == 0) { return; }
-            UserInterface UserInterface = Access1UserInterfaces[0];
-            Access1UserInterfaces.RemoveAt(0);
+            UserInterface UserInterface;
+            lock (Access1UserInterfaces)
+            {
+                if (Access1UserInterfaces.Count == 0) { return; }
+                UserInterface = Access1UserInterfaces[0];
+                Access1UserInterfaces.RemoveAt(0);
+            }
             if (UserInterface == null) { return; }
             if (UserInterface.Type == UserInterfaceType.Card) LogByCard(UserInterface.Card);
             else LogByFingerPrint(UserInterface.FingerPrint);
@@ -1127,9 +1133,13 @@ namespace Process_Gate_Managment_System.Forms.Main
 
         private void Access2ServiceTimer_Tick(object Sender)
         {
-            if (Access2UserInterfaces.Count == 0) { return; }
-            UserInterface UserInterface = Access2UserInterfaces[0];
-            Access2UserInterfaces.RemoveAt(0);
+            UserInterface UserInterface;
+            lock (Access2UserInterfaces)
+            {
+                if (Access2UserInterfaces.Count == 0) { return; }
+                UserInterface = Access2UserInterfaces[0];
+                Access2UserInterfaces.RemoveAt(0);
+            }
             if (UserInterface == null) { return; }
             if (UserInterface.Type == UserInterfaceType.Card) OpenLockByCard(UserInterface.Card);
             else OpenLockByFingerPrint(UserInterface.FingerPrint);
@@ -1137,7 +1147,7 @@ namespace Process_Gate_Managment_System.Forms.Main
 
         private void Bus1SDK_CardReceived(object sender, CardEventArgs e)
         {
-            Access2UserInterfaces.Add(new UserInterface(e.Number));
+            lock (Access2UserInterfaces) Access2UserInterfaces.Add(new UserInterface(e.Number));
         }
 
         private void Bus1SDK_LockOpend(object sender, System.EventArgs e)
