@@ -3,20 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Management.Automation.Runspaces;
-
-namespace System.Management.Automation
-{
-    public class RunspaceInvoke
-    {
-        Runspace Runspace { get; set; }
-
-        public RunspaceInvoke(Runspace Runspace)
-        {
-            this.Runspace = Runspace;
-        }
-    }
-}
 
 namespace System.Management.Automation.Runspaces
 {

@@ -9,7 +9,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Management.Automation.Runspaces;
-using System.Management.Automation;
 using System.Net.NetworkInformation;
 using System.IO;
 using System.Threading;
@@ -336,12 +335,7 @@ namespace Process_Gate_Managment_System.Forms.Main
 
         public Database GetDatabase()
         {
-            string Servername = Config.Connection.Servername;
-            string Databasename = Config.Connection.Databasename;
-            string Username = Config.Connection.Username;
-            string Password = Config.Connection.Password;
-            Database Database = new Database(Servername, Databasename, Username, Password);
-            return Database;
+            return new Database(Config.Connection.Servername, Config.Connection.Databasename, Config.Connection.Username, Config.Connection.Password);
         }
 
         public void ShowForm(Form Form, bool Password = true)
@@ -580,12 +574,12 @@ namespace Process_Gate_Managment_System.Forms.Main
             try
             {
                 Paliz.Utility.Fingerprint.Union.FingerprintData FingerPrintData;
-                byte Priority;
-                if (FingerPrintHelper.BytesToFingerPrintData(Template, out FingerPrintData, out Priority))
+                byte Quality;
+                if (FingerPrintHelper.BytesToFingerPrintData(Template, out FingerPrintData, out Quality))
                 {
                     if (ScanFingerPrint && Config.Gate.IP == Config.Gate.IP)
                     {
-                        Server.Send(string.Format("FINGERPRINT:::{0}:::{1}", FingerPrintData.StringFingerprintData, Priority));
+                        Server.Send(string.Format("FINGERPRINT:::{0}:::{1}", FingerPrintData.StringFingerprintData, Quality));
                         ScanFingerPrint = false;
                     }
                     else
@@ -616,8 +610,7 @@ namespace Process_Gate_Managment_System.Forms.Main
             Process.Timer Timer = new Process.Timer(5, 5, 1);
             Timer.Tick += delegate(object Sender){
                 Paliz.Utility.Fingerprint.Union.FingerprintData FingerPrintData;
-                byte Priority;
-                if (FingerPrintHelper.BytesToFingerPrintData(Template, out FingerPrintData, out Priority))
+                if (FingerPrintHelper.BytesToFingerPrintData(Template, out FingerPrintData, out _))
                 {
                     Log.Member Member = FingerPrintHelper.Find(GetDatabase(), FingerPrintData);
                     if (Member != null) OpenLock(Member);
@@ -637,7 +630,6 @@ namespace Process_Gate_Managment_System.Forms.Main
             RunspaceConfiguration RunspaceConfiguration = RunspaceConfiguration.Create();
             using Runspace Runspace = RunspaceFactory.CreateRunspace(RunspaceConfiguration);
             Runspace.Open();
-            RunspaceInvoke RunspaceInvoke = new RunspaceInvoke(Runspace);
             Pipeline Pipeline = Runspace.CreatePipeline();
             System.Management.Automation.Runspaces.Command Command = new System.Management.Automation.Runspaces.Command("Restart-NetAdapter");
             CommandParameter CommandParameter = new CommandParameter("Name","Ethernet");
@@ -1070,8 +1062,6 @@ namespace Process_Gate_Managment_System.Forms.Main
                 List<Log.Rollcall> Rollcalls = Log.Rollcall.GetLoginRollCalls(GetDatabase(), Process.Date.Now());
                 for (int i = 0; Rollcalls != null && i < Rollcalls.Count; i++)
                 {
-                    int Hour = Rollcalls[i].LoginTime.Hour + Config.RollCall.LogoutTimeout;
-                    Process.Time Time = new Process.Time(Hour, Rollcalls[i].LoginTime.Minute, Rollcalls[i].LoginTime.Second);
                     if (Process.Time.Now().sub(Rollcalls[i].LoginTime) < Config.RollCall.LogoutTimeout * 60) { continue; }
                     Log.Register Register = Log.Register.GetById(GetDatabase(), Rollcalls[i].RegisterId);
                     if (Register == null) { continue; }
