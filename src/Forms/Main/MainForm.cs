@@ -31,8 +31,8 @@ namespace Process_Gate_Managment_System.Forms.Main
         public Process.Server Server { get; set; }
         public bool ScanCard { get; set; }
         public bool ScanFingerPrint { get; set; }
-        public Process.Timer Timer1 { get; set; }
-        public Process.Timer Timer2 { get; set; }
+        public Process.Timer LogoutTimer { get; set; }
+        public Process.Timer NetworkTimer { get; set; }
         private List<UserInterface> Access1UserInterfaces { get; set; }
         public Process.Timer Access1ServiceTimer { get; set; }
         private List<UserInterface> Access2UserInterfaces { get; set; }
@@ -51,7 +51,7 @@ namespace Process_Gate_Managment_System.Forms.Main
         private System.Windows.Forms.Button RollCallConfigurationBtn;
         private System.Windows.Forms.Button ExitBtn;
         private System.Windows.Forms.Button ReciptBtn;
-        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel InformationPanel;
         private System.Windows.Forms.Label Door1Lbl;
         private System.Windows.Forms.Label Door4ValueLbl;
         private System.Windows.Forms.Label Door3ValueLbl;
@@ -100,9 +100,9 @@ namespace Process_Gate_Managment_System.Forms.Main
 
         private void GenerateTimer()
         {
-            Timer1 = new Process.Timer(0, 60000, 0);
-            Timer1.Tick += new Process.EventHandler(Timer1_Tick);
-            Timer1.Enabled = true;
+            LogoutTimer = new Process.Timer(0, 60000, 0);
+            LogoutTimer.Tick += new Process.EventHandler(LogoutTimer_Tick);
+            LogoutTimer.Enabled = true;
         }
 
         private void GenerateShortKey()
@@ -252,9 +252,9 @@ namespace Process_Gate_Managment_System.Forms.Main
             {
                 TIMAXSDK.SetTitle("jalvolor تولید کننده گیت های کنترل تردد باشگاهی", Config.Lock.IP);
             }
-            Timer2 = new Process.Timer(0, 10000, 0);
-            Timer2.Tick += new Process.EventHandler(Timer2_Tick);
-            Timer2.Enabled = true;
+            NetworkTimer = new Process.Timer(0, 10000, 0);
+            NetworkTimer.Tick += new Process.EventHandler(NetworkTimer_Tick);
+            NetworkTimer.Enabled = true;
             CardValueLbl.Text = TIMAXSDK.Cards != null ? TIMAXSDK.Cards.Count.ToString() : "0";
         }
 
@@ -653,8 +653,8 @@ namespace Process_Gate_Managment_System.Forms.Main
         {
             NotifyIcon.Visible = false;
             Server.Stop();
-            if (Timer1 != null) Timer1.Enabled = false;
-            if (Timer2 != null) Timer2.Enabled = false;
+            if (LogoutTimer != null) LogoutTimer.Enabled = false;
+            if (NetworkTimer != null) NetworkTimer.Enabled = false;
             if (Access1ServiceTimer != null) Access1ServiceTimer.Enabled = false;
             if (Access2ServiceTimer != null) Access2ServiceTimer.Enabled = false;
             if (PRL0HA613SDK != null) PRL0HA613SDK.Stop();
@@ -1054,7 +1054,7 @@ namespace Process_Gate_Managment_System.Forms.Main
             }
         }
 
-        private void Timer1_Tick(object Sender)
+        private void LogoutTimer_Tick(object Sender)
         {
             /*Rollcall Logout*/
             if (Config.RollCall.LogoutTimeout > 0 && Config.RollCall.LogoutTimeout < 6)
@@ -1082,7 +1082,7 @@ namespace Process_Gate_Managment_System.Forms.Main
             }
         }
 
-        private void Timer2_Tick(object Sender)
+        private void NetworkTimer_Tick(object Sender)
         {
             string IP = Config.Gate.IP;
             if (string.IsNullOrEmpty(IP))
@@ -1259,7 +1259,7 @@ private void InitializeComponent()
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.NotifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.MainPanel = new System.Windows.Forms.Panel();
-            this.panel1 = new System.Windows.Forms.Panel();
+            this.InformationPanel = new System.Windows.Forms.Panel();
             this.CardValueLbl = new System.Windows.Forms.Label();
             this.CardLbl = new System.Windows.Forms.Label();
             this.StatusValueLbl = new System.Windows.Forms.Label();
@@ -1292,7 +1292,7 @@ private void InitializeComponent()
             this.HeaderPanel = new System.Windows.Forms.Panel();
             this.BannerBox = new System.Windows.Forms.PictureBox();
             this.MainPanel.SuspendLayout();
-            this.panel1.SuspendLayout();
+            this.InformationPanel.SuspendLayout();
             this.HeaderPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.BannerBox)).BeginInit();
             this.SuspendLayout();
@@ -1307,7 +1307,7 @@ private void InitializeComponent()
             // MainPanel
             // 
             this.MainPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.MainPanel.Controls.Add(this.panel1);
+            this.MainPanel.Controls.Add(this.InformationPanel);
             this.MainPanel.Controls.Add(this.ExitBtn);
             this.MainPanel.Controls.Add(this.ReciptBtn);
             this.MainPanel.Controls.Add(this.UpdateBtn);
@@ -1325,35 +1325,35 @@ private void InitializeComponent()
             this.MainPanel.Size = new System.Drawing.Size(490, 340);
             this.MainPanel.TabIndex = 0;
             // 
-            // panel1
+            // InformationPanel
             // 
-            this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.panel1.BackColor = System.Drawing.Color.White;
-            this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel1.Controls.Add(this.Salon2ValueLbl);
-            this.panel1.Controls.Add(this.Salon3Lbl);
-            this.panel1.Controls.Add(this.CardValueLbl);
-            this.panel1.Controls.Add(this.CardLbl);
-            this.panel1.Controls.Add(this.StatusValueLbl);
-            this.panel1.Controls.Add(this.StatusLbl);
-            this.panel1.Controls.Add(this.Salon4ValueLbl);
-            this.panel1.Controls.Add(this.Salon3ValueLbl);
-            this.panel1.Controls.Add(this.Salon1ValueLbl);
-            this.panel1.Controls.Add(this.Salon4Lbl);
-            this.panel1.Controls.Add(this.Salon2Lbl);
-            this.panel1.Controls.Add(this.Salon1Lbl);
-            this.panel1.Controls.Add(this.Door4ValueLbl);
-            this.panel1.Controls.Add(this.Door3ValueLbl);
-            this.panel1.Controls.Add(this.Door2ValueLbl);
-            this.panel1.Controls.Add(this.Door1ValueLbl);
-            this.panel1.Controls.Add(this.Door4Lbl);
-            this.panel1.Controls.Add(this.Door3Lbl);
-            this.panel1.Controls.Add(this.Door2Lbl);
-            this.panel1.Controls.Add(this.Door1Lbl);
-            this.panel1.Location = new System.Drawing.Point(10, 87);
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(468, 123);
-            this.panel1.TabIndex = 9;
+            this.InformationPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.InformationPanel.BackColor = System.Drawing.Color.White;
+            this.InformationPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.InformationPanel.Controls.Add(this.Salon2ValueLbl);
+            this.InformationPanel.Controls.Add(this.Salon3Lbl);
+            this.InformationPanel.Controls.Add(this.CardValueLbl);
+            this.InformationPanel.Controls.Add(this.CardLbl);
+            this.InformationPanel.Controls.Add(this.StatusValueLbl);
+            this.InformationPanel.Controls.Add(this.StatusLbl);
+            this.InformationPanel.Controls.Add(this.Salon4ValueLbl);
+            this.InformationPanel.Controls.Add(this.Salon3ValueLbl);
+            this.InformationPanel.Controls.Add(this.Salon1ValueLbl);
+            this.InformationPanel.Controls.Add(this.Salon4Lbl);
+            this.InformationPanel.Controls.Add(this.Salon2Lbl);
+            this.InformationPanel.Controls.Add(this.Salon1Lbl);
+            this.InformationPanel.Controls.Add(this.Door4ValueLbl);
+            this.InformationPanel.Controls.Add(this.Door3ValueLbl);
+            this.InformationPanel.Controls.Add(this.Door2ValueLbl);
+            this.InformationPanel.Controls.Add(this.Door1ValueLbl);
+            this.InformationPanel.Controls.Add(this.Door4Lbl);
+            this.InformationPanel.Controls.Add(this.Door3Lbl);
+            this.InformationPanel.Controls.Add(this.Door2Lbl);
+            this.InformationPanel.Controls.Add(this.Door1Lbl);
+            this.InformationPanel.Location = new System.Drawing.Point(10, 87);
+            this.InformationPanel.Name = "InformationPanel";
+            this.InformationPanel.Size = new System.Drawing.Size(468, 123);
+            this.InformationPanel.TabIndex = 9;
             // 
             // CardValueLbl
             // 
@@ -1748,7 +1748,7 @@ private void InitializeComponent()
             this.Load += new System.EventHandler(this.MainForm_Load);
             this.Shown += new System.EventHandler(this.MainForm_Shown);
             this.MainPanel.ResumeLayout(false);
-            this.panel1.ResumeLayout(false);
+            this.InformationPanel.ResumeLayout(false);
             this.HeaderPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.BannerBox)).EndInit();
             this.ResumeLayout(false);
