@@ -25,7 +25,7 @@ namespace Process_Gate_Managment_System {
       /// checked. The value shown on the rollcall form and used by the debt sounds is whichever ran
       /// last.
       /// </summary>
-      public static decimal DeptValue { get; set; }
+      public static decimal DebtValue { get; set; }
 
       /// <summary>
       /// Candidate salons kept while the member picks one on the device.
@@ -62,15 +62,15 @@ namespace Process_Gate_Managment_System {
          } else {
             // Debt is read even when DebtValidation is off, because the value is later shown and
             // spoken on entry or exit.
-            DeptValue = Log.Member.GetDebtor(Database, Member);
-            if (Config.RollCall.DebtValidation && (Member != null && DeptValue > 0)) {
+            DebtValue = Log.Member.GetDebtor(Database, Member);
+            if (Config.RollCall.DebtValidation && (Member != null && DebtValue > 0)) {
                FormHelper.Add(new Forms.MessageForm(Member, "شما بدهکار می باشید!"));
                SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Errors\Error-05.mp3", Config.Sound.Volume);
                ShowAlert(MainForm, Config.Gate.IP, "شما بدهکار می باشید", MessageIcon.Error);
             } else {
                List<Log.Register> ValidationRegisters = new List<Log.Register>();
                List<Log.Register> ActiveRegisters = new List<Log.Register>();
-               List<RegisterStatus> RegisterStatu = new List<RegisterStatus>();
+               List<RegisterStatus> RegisterStatuses = new List<RegisterStatus>();
                // Only the four salons configured for this gate are looked up. An unset or unknown
                // ID gives null and is skipped.
                Log.Salon salon1 = Log.Salon.GetById(Database, Config.Gate.Salon1.ID);
@@ -106,11 +106,10 @@ namespace Process_Gate_Managment_System {
                   ShowAlert(MainForm, Config.Gate.IP, "اعتبار موجود نیست", MessageIcon.Error);
                } else {
                   for (int Index = 0; Index < ValidationRegisters.Count; Index++) {
-                     Log.Rollcall LastRollCall = null; Log.Planning Planning = null;
                      // Every register is classified here. Only status 0 allows passage. The other
                      // codes are kept so the most relevant refusal can be reported below.
-                     int status = GetRegisterStatus(ValidationRegisters[Index], Database, out LastRollCall, out Planning);
-                     RegisterStatu.Add(new RegisterStatus(ValidationRegisters[Index], status));
+                     int status = GetRegisterStatus(ValidationRegisters[Index], Database, out _, out _);
+                     RegisterStatuses.Add(new RegisterStatus(ValidationRegisters[Index], status));
                      if (status == 0)
                         ActiveRegisters.Add(ValidationRegisters[Index]);
                   }
@@ -142,16 +141,16 @@ namespace Process_Gate_Managment_System {
                      // Refusal priority when no register is active: wrong time (1) first, then
                      // expired debt (4), then already entered today (2), then weekly limit (3).
                      // The first match ends the method.
-                     for (int Index = 0; Index < RegisterStatu.Count; Index++) {
-                        if (RegisterStatu[Index].Status == 1) {
+                     for (int Index = 0; Index < RegisterStatuses.Count; Index++) {
+                        if (RegisterStatuses[Index].Status == 1) {
                            FormHelper.Add(new Forms.MessageForm(Member, "در زمان تعیین شده وارد شوید!"));
                            SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Errors\Error-07.mp3", Config.Sound.Volume);
                            ShowAlert(MainForm, Config.Gate.IP, "در زمان تعیین شده وارد شوید", MessageIcon.Error);
                            return;
                         }
                      }
-                     for (int Index = 0; Index < RegisterStatu.Count; Index++) {
-                        if (RegisterStatu[Index].Status == 4) {
+                     for (int Index = 0; Index < RegisterStatuses.Count; Index++) {
+                        if (RegisterStatuses[Index].Status == 4) {
                            // زمان تسویه بدهی به انجام رسیده است
                            FormHelper.Add(new Forms.MessageForm(Member, "زمان پرداخت بدهی به پایان رسیده است!"));
                            SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Errors\Error-05.mp3", Config.Sound.Volume);
@@ -159,16 +158,16 @@ namespace Process_Gate_Managment_System {
                            return;
                         }
                      }
-                     for (int Index = 0; Index < RegisterStatu.Count; Index++) {
-                        if (RegisterStatu[Index].Status == 2) {
+                     for (int Index = 0; Index < RegisterStatuses.Count; Index++) {
+                        if (RegisterStatuses[Index].Status == 2) {
                            FormHelper.Add(new Forms.MessageForm(Member, "شما امروز وارد شده اید!"));
                            SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Errors\Error-09.mp3", Config.Sound.Volume);
                            ShowAlert(MainForm, Config.Gate.IP, "شما امروز وارد شده اید", MessageIcon.Error);
                            return;
                         }
                      }
-                     for (int Index = 0; Index < RegisterStatu.Count; Index++) {
-                        if (RegisterStatu[Index].Status == 3) {
+                     for (int Index = 0; Index < RegisterStatuses.Count; Index++) {
+                        if (RegisterStatuses[Index].Status == 3) {
                            FormHelper.Add(new Forms.MessageForm(Member, "اعتبار هفتگی موجود نیست!"));
                            SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Errors\Error-08.mp3", Config.Sound.Volume);
                            ShowAlert(MainForm, Config.Gate.IP, "اعتبار هفتگی موجود نیست", MessageIcon.Error);
@@ -204,8 +203,7 @@ namespace Process_Gate_Managment_System {
             List<Log.Register> Registers = GetValidationRegisters(Database, Member, Salon);
             List<Log.Register> ActiveRegisters = new List<Log.Register>();
             for (int Index = 0; Index < Registers.Count; Index++) {
-               Log.Rollcall LastRollCall = null; Log.Planning Planning = null;
-               int status = GetRegisterStatus(Registers[Index], Database, out LastRollCall, out Planning);
+               int status = GetRegisterStatus(Registers[Index], Database, out _, out _);
                if (status == 0)
                   ActiveRegisters.Add(Registers[Index]);
             }
@@ -296,7 +294,7 @@ namespace Process_Gate_Managment_System {
                      OpenDoor(MainForm, Config.Gate.IP, DoorAction.Logout, Salon, Register, Lock, "لطفا خارج شوید");
 
                      // صفحه آخرین تردد باز می گردد
-                     Forms.RollCallForm RollCallForm = new Forms.RollCallForm(Database, Member, Register, Planning, Salon, Lock, DeptValue, Forms.RollCallType.Logout);
+                     Forms.RollCallForm RollCallForm = new Forms.RollCallForm(Database, Member, Register, Planning, Salon, Lock, DebtValue, Forms.RollCallType.Logout);
                      FormHelper.Add(RollCallForm);
 
                      // Logout sound codes run 1 to 9 and differ from the login codes. For example,
@@ -326,7 +324,7 @@ namespace Process_Gate_Managment_System {
                            SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Info\Info-14.mp3", Config.Sound.Volume);
                            break;
                         case 7:
-                           if (DeptValue > 0)
+                           if (DebtValue > 0)
                               SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Info\Info-15.mp3", Config.Sound.Volume);
                            break;
                         case 8:
@@ -335,7 +333,7 @@ namespace Process_Gate_Managment_System {
                               SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Info\Info-12.mp3", Config.Sound.Volume);
                            break;
                         case 9:
-                           if (DeptValue > 0)
+                           if (DebtValue > 0)
                               SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Info\Info-15.mp3", Config.Sound.Volume);
                            else if (Register.SessionCount == 0 || Register.DateOut.Sub(Process.Date.Now()) <= 0)
                               SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Info\Info-12.mp3", Config.Sound.Volume);
@@ -388,7 +386,7 @@ namespace Process_Gate_Managment_System {
                      OpenDoor(MainForm, Config.Gate.IP, DoorAction.Login, Salon, Register, Lock, "لطفا وارد شوید");
 
                      // صفحه تردد باز می گردد
-                     Forms.RollCallForm RollCallForm = new Forms.RollCallForm(Database, Member, Register, Planning, Salon, Lock, DeptValue, Forms.RollCallType.Login);
+                     Forms.RollCallForm RollCallForm = new Forms.RollCallForm(Database, Member, Register, Planning, Salon, Lock, DebtValue, Forms.RollCallType.Login);
                      FormHelper.Add(RollCallForm);
 
                      // Login sound codes run 1 to 8 and are not the same as the logout codes.
@@ -411,7 +409,7 @@ namespace Process_Gate_Managment_System {
                            SoundHelper.PlaySound(AudioFiles1, Config.Sound.Volume);
                            break;
                         case 6:
-                           if (DeptValue > 0)
+                           if (DebtValue > 0)
                               SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Info\Info-15.mp3", Config.Sound.Volume);
                            break;
                         case 7:
@@ -419,7 +417,7 @@ namespace Process_Gate_Managment_System {
                               SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Info\Info-12.mp3", Config.Sound.Volume);
                            break;
                         case 8:
-                           if (DeptValue > 0)
+                           if (DebtValue > 0)
                               SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Info\Info-15.mp3", Config.Sound.Volume);
                            else if (Register.SessionCount == 0 || Register.DateOut.Sub(Process.Date.Now()) <= 0)
                               SoundHelper.PlaySound(Application.StartupPath + @"\Sounds\Info\Info-12.mp3", Config.Sound.Volume);
@@ -449,7 +447,7 @@ namespace Process_Gate_Managment_System {
       /// Codes returned: 0 passage allowed, 1 outside the time table, 2 already completed a visit
       /// today (only when DayChecker is on), 3 weekly maximum reached, 4 debt once the registration
       /// date has passed. A register without planning always gives 0 and leaves LastRollCall null.
-      /// This method also overwrites the static DeptValue.
+      /// This method also overwrites the static DebtValue.
       /// </summary>
       public static byte GetRegisterStatus(Log.Register Register, Log.Database Database, out Log.Rollcall LastRollCall, out Log.Planning Planning) {
          LastRollCall = null;
@@ -486,8 +484,8 @@ namespace Process_Gate_Managment_System {
             if (Result >= 0) {
                Log.Member Member = Register.GetMember(Database);
                if (Member != null) {
-                  DeptValue = Log.Member.GetDebtor(Database, Member);
-                  if (Member != null && DeptValue > 0) {
+                  DebtValue = Log.Member.GetDebtor(Database, Member);
+                  if (Member != null && DebtValue > 0) {
                      return 4;
                   }
                }
@@ -632,7 +630,7 @@ namespace Process_Gate_Managment_System {
                // Case 6 leaves the text empty when no lock was assigned.
                case 6: if (Lock != null) Details = string.Format("رختکن : {0}", Lock.Number); break;
             }
-            GetSalonInfo(Salon, out int B, out int OpenTime);
+            GetSalonInfo(Salon, out _, out int OpenTime);
             Process.Timer t = new Process.Timer((uint)(OpenTime * 1000), 1, 1);
             t.Tick += (object Sender) => {
                MainForm.PRL0HA613SDK.ShowMessage(Details, (uint)(Config.RollCall.InformationTime * 1000), PRL0HA613.MessageBoxIcon.None);
@@ -651,7 +649,7 @@ namespace Process_Gate_Managment_System {
                case 5: Details = string.Format("تاریخ پایان : {0}/{1}/{2}\nتعداد جلسات : {3}", Register.DateOut.Day, Register.DateOut.Month, Register.DateOut.Year, Register.Number - Register.SessionCount); break;
                case 6: if (Lock != null) Details = string.Format("رختکن : {0}", Lock.Number); break;
             }
-            GetSalonInfo(Salon, out int B, out int OpenTime);
+            GetSalonInfo(Salon, out _, out int OpenTime);
             Process.Timer t = new Process.Timer((uint)(OpenTime * 1000), 1, 1);
             t.Tick += (object Sender) => {
                MainForm.PRL0HA216V1SDK.ShowMessage(Details, (uint)(Config.RollCall.InformationTime * 1000), PRL0HA216V1.MessageBoxIcon.None);
@@ -676,7 +674,6 @@ namespace Process_Gate_Managment_System {
                case 5: Details = string.Format("ت : {0}/{1}/{2} ج : {3}", ReverseString(Register.DateOut.Day), ReverseString(Register.DateOut.Month), ReverseString(Register.DateOut.Year), ReverseString(Register.Number - Register.SessionCount)); break;
                case 6: if (Lock != null) Details = string.Format("رختکن : {0}", ReverseString(Lock.Number)); break;
             }
-            GetSalonInfo(Salon, out int B, out int OpenTime);
             MainForm.TIMAXSDK.ShowAlert(Details, IP, Config.RollCall.InformationTime * 1000);
          } 
          #endregion
@@ -918,7 +915,7 @@ namespace Process_Gate_Managment_System {
                t.Tick += (object Sender) => {
                   PRN0N1117.SDK AVASDK = new PRN0N1117.SDK(Config.Gate.ControllerPort, 19200, 3, "");
                   AVASDK.Start();
-                  AVASDK.Open((byte)(Door + 1), (ushort)3000);
+                  AVASDK.Open((byte)(Door + 1), 3000);
                   Thread.Sleep(1000);
                   AVASDK.Stop();
                };
@@ -1005,7 +1002,6 @@ namespace Process_Gate_Managment_System {
       /// gives null.
       /// </summary>
       private static Log.Lock AllocateLock(Log.Database Database, Log.Salon Salon, Log.Register Register, Log.Member Member) {
-         Log.Planning Planning = Register.GetPlanning(Database);
          Log.Lock[] oldLock = Log.Lock.GetDelivredLocks(Database, Member, null, Salon);
          if (oldLock != null && oldLock.Length > 0) {
             return oldLock[0];
@@ -1030,8 +1026,8 @@ namespace Process_Gate_Managment_System {
                   // same pick.
                   Random r = new Random();
                   int m = r.Next(0, outLocks.Count);
-                  var Result1 = Log.LockHistory.DeliveryLockToMember(Database, Member, outLocks[m], Process.Date.Now(), Process.Time.Now(), out int FinalGroupNo);
-                  if (Result1 == null)
+                  var Result = Log.LockHistory.DeliveryLockToMember(Database, Member, outLocks[m], Process.Date.Now(), Process.Time.Now(), out _);
+                  if (Result == null)
                      return outLocks[m];
                }
                count++;
@@ -1047,8 +1043,8 @@ namespace Process_Gate_Managment_System {
                }
             }
             if (outLocks != null && outLocks.Count > 0) {
-               var Result1 = Log.LockHistory.DeliveryLockToMember(Database, Member, outLocks[0], Process.Date.Now(), Process.Time.Now(), out int FinalGroupNo);
-               if (Result1 == null)
+               var Result = Log.LockHistory.DeliveryLockToMember(Database, Member, outLocks[0], Process.Date.Now(), Process.Time.Now(), out _);
+               if (Result == null)
                   return outLocks[0];
             }
          }
@@ -1066,8 +1062,8 @@ namespace Process_Gate_Managment_System {
          if (oldLock != null && oldLock.Length > 0 && oldLock[0].Enabled) {
             int count = 0;
             do {
-               var Result1 = Log.LockHistory.DeliveryLockFromMember(Database, Member, oldLock[0], Process.Date.Now(), Process.Time.Now(), out int FinalGroupNo);
-               if (Result1 == null)
+               var Result = Log.LockHistory.DeliveryLockFromMember(Database, Member, oldLock[0], Process.Date.Now(), Process.Time.Now(), out _);
+               if (Result == null)
                   return oldLock[0];
                count++;
             } while (count < 3);
