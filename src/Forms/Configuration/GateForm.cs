@@ -96,12 +96,12 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 		}
 		private System.ComponentModel.IContainer components = null;
 		private TextBox RemotePortTxt;
-		private Label label1;
-		private TextBox RemotIPTxt;
-		private Label label3;
+		private Label RemotePortLbl;
+		private TextBox RemoteIPTxt;
+		private Label RemoteIPLbl;
 		private ComboBox ControllerTypeCmb;
-		private Label label2;
-		private Label label4;
+		private Label ControllerTypeLbl;
+		private Label ControllerPortLbl;
 		private ComboBox ControllerPortCmb;
 		#endregion
 
@@ -164,7 +164,7 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 				IPTxt.Text = Config.Gate.IP;
 				ControllerTypeCmb.SelectedIndex = Config.Gate.ControllerType;
 				ControllerPortCmb.Text = Config.Gate.ControllerPort;
-				RemotIPTxt.Text = Config.Gate.RemoteIP;
+				RemoteIPTxt.Text = Config.Gate.RemoteIP;
 				RemotePortTxt.Text = Config.Gate.RemotePort.ToString();
 				NetPortTxt.Text = Config.Gate.NetPort.ToString();
 				// MessageTime is stored in seconds from 3 to 10, and the list index is seconds
@@ -422,8 +422,7 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 				System.Media.SystemSounds.Beep.Play();
 			else
 			{
-				// The device index fits a byte because the list holds 7 entries (0 to 6).
-				Config.Gate.Device = (byte)DeviceCmb.SelectedIndex;
+				Config.Gate.Device = DeviceCmb.SelectedIndex;
 				Config.Gate.SerialPort = PortCmb.Text;
 
 				Int32 NetPort;
@@ -437,13 +436,13 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 
 				Config.Gate.ControllerType = ControllerTypeCmb.SelectedIndex;
 				Config.Gate.ControllerPort = ControllerPortCmb.Text;
-				Config.Gate.RemoteIP = RemotIPTxt.Text;
+				Config.Gate.RemoteIP = RemoteIPTxt.Text;
 				Config.Gate.RemotePort = RemotePort;
 				Config.Gate.NetPort = NetPort;
 				Config.Gate.IP = IPTxt.Text;
 				// The index converts back to seconds by adding 3. For example, index 4 saves 7
 				// seconds.
-				Config.Gate.MessageTime = (byte)(MessageTimeCmb.SelectedIndex + 3);
+				Config.Gate.MessageTime = MessageTimeCmb.SelectedIndex + 3;
 
 				// This is the inverse of the table in FillField. For example, index 9 saves 60
 				// seconds. Keep both tables in step with the items in ReadCardTimeCmb.
@@ -499,28 +498,28 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 				// Open-door time is stored in seconds, as the index plus 3 (index 0 saves 3 and
 				// index 7 saves 10). It is -1 when nothing is selected.
 				Config.Gate.Salon1.Time = (Salon1OpenDoorTimeCmb.SelectedIndex != -1 ? Salon1OpenDoorTimeCmb.SelectedIndex + 3 : -1);
-				Config.Gate.Salon1.RollCallType = (Salon1RollCallTypeCmb.SelectedIndex != -1 ? Salon1RollCallTypeCmb.SelectedIndex : -1);
+				Config.Gate.Salon1.RollCallType = Salon1RollCallTypeCmb.SelectedIndex;
 
 				Config.Gate.Salon2.ID = (Salon2NameCmb.SelectedIndex != -1 ? ((Item)Salon2NameCmb.SelectedItem).Id : 0);
 				Config.Gate.Salon2.DoorIndex = Salon2DoorCmb.SelectedIndex + 1;
 				Config.Gate.Salon2.Shortkey = Salon2ShortKeyCmb.Text;
 				Config.Gate.Salon2.PrintFish = Salon2PrintFishCmb.SelectedIndex;
 				Config.Gate.Salon2.Time = (Salon2OpenDoorTimeCmb.SelectedIndex != -1 ? Salon2OpenDoorTimeCmb.SelectedIndex + 3 : -1);
-				Config.Gate.Salon2.RollCallType = (Salon2RollCallTypeCmb.SelectedIndex != -1 ? Salon2RollCallTypeCmb.SelectedIndex : -1);
+				Config.Gate.Salon2.RollCallType = Salon2RollCallTypeCmb.SelectedIndex;
 
 				Config.Gate.Salon3.ID = (Salon3NameCmb.SelectedIndex != -1 ? ((Item)Salon3NameCmb.SelectedItem).Id : 0);
 				Config.Gate.Salon3.DoorIndex = Salon3DoorCmb.SelectedIndex + 1;
 				Config.Gate.Salon3.Shortkey = Salon3ShortKeyCmb.Text;
 				Config.Gate.Salon3.PrintFish = Salon3PrintFishCmb.SelectedIndex;
 				Config.Gate.Salon3.Time = (Salon3OpenDoorTimeCmb.SelectedIndex != -1 ? Salon3OpenDoorTimeCmb.SelectedIndex + 3 : -1);
-				Config.Gate.Salon3.RollCallType = (Salon3RollCallTypeCmb.SelectedIndex != -1 ? Salon3RollCallTypeCmb.SelectedIndex : -1);
+				Config.Gate.Salon3.RollCallType = Salon3RollCallTypeCmb.SelectedIndex;
 
 				Config.Gate.Salon4.ID = (Salon4NameCmb.SelectedIndex != -1 ? ((Item)Salon4NameCmb.SelectedItem).Id : 0);
 				Config.Gate.Salon4.DoorIndex = Salon4DoorCmb.SelectedIndex + 1;
 				Config.Gate.Salon4.Shortkey = Salon4ShortKeyCmb.Text;
 				Config.Gate.Salon4.PrintFish = Salon4PrintFishCmb.SelectedIndex;
 				Config.Gate.Salon4.Time = (Salon4OpenDoorTimeCmb.SelectedIndex != -1 ? Salon4OpenDoorTimeCmb.SelectedIndex + 3 : -1);
-				Config.Gate.Salon4.RollCallType = (Salon4RollCallTypeCmb.SelectedIndex != -1 ? Salon4RollCallTypeCmb.SelectedIndex : -1);
+				Config.Gate.Salon4.RollCallType = Salon4RollCallTypeCmb.SelectedIndex;
 
 				// Save runs only after every field is assigned, so a partial configuration is
 				// never saved from here.
@@ -555,9 +554,6 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 			if (Config.Gate.Salon1.DoorIndex >= 1 && Config.Gate.Salon1.DoorIndex <= 4)
 				Salon1DoorCmb.SelectedIndex = Config.Gate.Salon1.DoorIndex - 1;
 
-			if (Config.Gate.Salon1.DoorIndex >= 1 && Config.Gate.Salon1.DoorIndex <= 4)
-				Salon1DoorCmb.SelectedIndex = Config.Gate.Salon1.DoorIndex - 1;
-
 			// The text must match an item in the drop-down list to select it. Unknown text leaves
 			// the selection as it was.
 			Salon1ShortKeyCmb.Text = Config.Gate.Salon1.Shortkey;
@@ -586,9 +582,6 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 			if (Config.Gate.Salon2.DoorIndex >= 1 && Config.Gate.Salon2.DoorIndex <= 4)
 				Salon2DoorCmb.SelectedIndex = Config.Gate.Salon2.DoorIndex - 1;
 
-			if (Config.Gate.Salon2.DoorIndex >= 1 && Config.Gate.Salon2.DoorIndex <= 4)
-				Salon2DoorCmb.SelectedIndex = Config.Gate.Salon2.DoorIndex - 1;
-
 			Salon2ShortKeyCmb.Text = Config.Gate.Salon2.Shortkey;
 
 			if (Config.Gate.Salon2.PrintFish >= 0 && Config.Gate.Salon2.PrintFish <= 3)
@@ -612,9 +605,6 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 			if (Config.Gate.Salon3.DoorIndex >= 1 && Config.Gate.Salon3.DoorIndex <= 4)
 				Salon3DoorCmb.SelectedIndex = Config.Gate.Salon3.DoorIndex - 1;
 
-			if (Config.Gate.Salon3.DoorIndex >= 1 && Config.Gate.Salon3.DoorIndex <= 4)
-				Salon3DoorCmb.SelectedIndex = Config.Gate.Salon3.DoorIndex - 1;
-
 			Salon3ShortKeyCmb.Text = Config.Gate.Salon3.Shortkey;
 	
 			if (Config.Gate.Salon3.PrintFish >= 0 && Config.Gate.Salon3.PrintFish <= 3)
@@ -635,9 +625,6 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 						break;
 					}
 			}
-			if (Config.Gate.Salon4.DoorIndex >= 1 && Config.Gate.Salon4.DoorIndex <= 4)
-				Salon4DoorCmb.SelectedIndex = Config.Gate.Salon4.DoorIndex - 1;
-
 			if (Config.Gate.Salon4.DoorIndex >= 1 && Config.Gate.Salon4.DoorIndex <= 4)
 				Salon4DoorCmb.SelectedIndex = Config.Gate.Salon4.DoorIndex - 1;
 
@@ -804,14 +791,14 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GateForm));
 			this.MainPanel = new System.Windows.Forms.Panel();
 			this.Panel = new System.Windows.Forms.Panel();
-			this.label4 = new System.Windows.Forms.Label();
+			this.ControllerPortLbl = new System.Windows.Forms.Label();
 			this.ControllerPortCmb = new System.Windows.Forms.ComboBox();
 			this.ControllerTypeCmb = new System.Windows.Forms.ComboBox();
-			this.label2 = new System.Windows.Forms.Label();
-			this.RemotIPTxt = new System.Windows.Forms.TextBox();
-			this.label3 = new System.Windows.Forms.Label();
+			this.ControllerTypeLbl = new System.Windows.Forms.Label();
+			this.RemoteIPTxt = new System.Windows.Forms.TextBox();
+			this.RemoteIPLbl = new System.Windows.Forms.Label();
 			this.RemotePortTxt = new System.Windows.Forms.TextBox();
-			this.label1 = new System.Windows.Forms.Label();
+			this.RemotePortLbl = new System.Windows.Forms.Label();
 			this.IPTxt = new System.Windows.Forms.TextBox();
 			this.IPLbl = new System.Windows.Forms.Label();
 			this.DeviceCmb = new System.Windows.Forms.ComboBox();
@@ -909,14 +896,14 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 			// Panel
 			// 
 			this.Panel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.Panel.Controls.Add(this.label4);
+			this.Panel.Controls.Add(this.ControllerPortLbl);
 			this.Panel.Controls.Add(this.ControllerPortCmb);
 			this.Panel.Controls.Add(this.ControllerTypeCmb);
-			this.Panel.Controls.Add(this.label2);
-			this.Panel.Controls.Add(this.RemotIPTxt);
-			this.Panel.Controls.Add(this.label3);
+			this.Panel.Controls.Add(this.ControllerTypeLbl);
+			this.Panel.Controls.Add(this.RemoteIPTxt);
+			this.Panel.Controls.Add(this.RemoteIPLbl);
 			this.Panel.Controls.Add(this.RemotePortTxt);
-			this.Panel.Controls.Add(this.label1);
+			this.Panel.Controls.Add(this.RemotePortLbl);
 			this.Panel.Controls.Add(this.IPTxt);
 			this.Panel.Controls.Add(this.IPLbl);
 			this.Panel.Controls.Add(this.DeviceCmb);
@@ -936,15 +923,15 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 			this.Panel.TabIndex = 0;
 			this.Panel.TabStop = true;
 			// 
-			// label4
+			// ControllerPortLbl
 			// 
-			this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
-			this.label4.AutoSize = true;
-			this.label4.Location = new System.Drawing.Point(184, 182);
-			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(97, 14);
-			this.label4.TabIndex = 43;
-			this.label4.Text = "آدرس پورت سریال";
+			this.ControllerPortLbl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
+			this.ControllerPortLbl.AutoSize = true;
+			this.ControllerPortLbl.Location = new System.Drawing.Point(184, 182);
+			this.ControllerPortLbl.Name = "ControllerPortLbl";
+			this.ControllerPortLbl.Size = new System.Drawing.Size(97, 14);
+			this.ControllerPortLbl.TabIndex = 43;
+			this.ControllerPortLbl.Text = "آدرس پورت سریال";
 			// 
 			// ControllerPortCmb
 			// 
@@ -976,36 +963,36 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 			this.ControllerTypeCmb.TabIndex = 9;
 			this.ControllerTypeCmb.SelectedIndexChanged += new System.EventHandler(this.ControllerTypeCmb_SelectedIndexChanged);
 			// 
-			// label2
+			// ControllerTypeLbl
 			// 
-			this.label2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
-			this.label2.AutoSize = true;
-			this.label2.Location = new System.Drawing.Point(481, 182);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(58, 14);
-			this.label2.TabIndex = 41;
-			this.label2.Text = "کنترلر قفل";
+			this.ControllerTypeLbl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
+			this.ControllerTypeLbl.AutoSize = true;
+			this.ControllerTypeLbl.Location = new System.Drawing.Point(481, 182);
+			this.ControllerTypeLbl.Name = "ControllerTypeLbl";
+			this.ControllerTypeLbl.Size = new System.Drawing.Size(58, 14);
+			this.ControllerTypeLbl.TabIndex = 41;
+			this.ControllerTypeLbl.Text = "کنترلر قفل";
 			// 
-			// RemotIPTxt
+			// RemoteIPTxt
 			// 
-			this.RemotIPTxt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
-			this.RemotIPTxt.Location = new System.Drawing.Point(164, 147);
-			this.RemotIPTxt.MaxLength = 15;
-			this.RemotIPTxt.Name = "RemotIPTxt";
-			this.RemotIPTxt.RightToLeft = System.Windows.Forms.RightToLeft.No;
-			this.RemotIPTxt.Size = new System.Drawing.Size(120, 22);
-			this.RemotIPTxt.TabIndex = 7;
-			this.RemotIPTxt.Text = "0";
+			this.RemoteIPTxt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
+			this.RemoteIPTxt.Location = new System.Drawing.Point(164, 147);
+			this.RemoteIPTxt.MaxLength = 15;
+			this.RemoteIPTxt.Name = "RemoteIPTxt";
+			this.RemoteIPTxt.RightToLeft = System.Windows.Forms.RightToLeft.No;
+			this.RemoteIPTxt.Size = new System.Drawing.Size(120, 22);
+			this.RemoteIPTxt.TabIndex = 7;
+			this.RemoteIPTxt.Text = "0";
 			// 
-			// label3
+			// RemoteIPLbl
 			// 
-			this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
-			this.label3.AutoSize = true;
-			this.label3.Location = new System.Drawing.Point(183, 129);
-			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(98, 14);
-			this.label3.TabIndex = 39;
-			this.label3.Text = "آدرس شبکه سرور";
+			this.RemoteIPLbl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
+			this.RemoteIPLbl.AutoSize = true;
+			this.RemoteIPLbl.Location = new System.Drawing.Point(183, 129);
+			this.RemoteIPLbl.Name = "RemoteIPLbl";
+			this.RemoteIPLbl.Size = new System.Drawing.Size(98, 14);
+			this.RemoteIPLbl.TabIndex = 39;
+			this.RemoteIPLbl.Text = "آدرس شبکه سرور";
 			// 
 			// RemotePortTxt
 			// 
@@ -1018,15 +1005,15 @@ namespace Process_Gate_Managment_System.Forms.Configuration
 			this.RemotePortTxt.TabIndex = 8;
 			this.RemotePortTxt.Text = "0";
 			// 
-			// label1
+			// RemotePortLbl
 			// 
-			this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
-			this.label1.AutoSize = true;
-			this.label1.Location = new System.Drawing.Point(96, 129);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(59, 14);
-			this.label1.TabIndex = 35;
-			this.label1.Text = "پورت سرور";
+			this.RemotePortLbl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
+			this.RemotePortLbl.AutoSize = true;
+			this.RemotePortLbl.Location = new System.Drawing.Point(96, 129);
+			this.RemotePortLbl.Name = "RemotePortLbl";
+			this.RemotePortLbl.Size = new System.Drawing.Size(59, 14);
+			this.RemotePortLbl.TabIndex = 35;
+			this.RemotePortLbl.Text = "پورت سرور";
 			// 
 			// IPTxt
 			// 
