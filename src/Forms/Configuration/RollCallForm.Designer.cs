@@ -25,7 +25,7 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             this.LogoutTimeoutCmb = new System.Windows.Forms.ComboBox();
             this.LogoutTimeoutLbl = new System.Windows.Forms.Label();
             this.ComputerMessageTimeCmb = new System.Windows.Forms.ComboBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.ComputerMessageTimeLbl = new System.Windows.Forms.Label();
             this.InsuranceValidationCmb = new System.Windows.Forms.ComboBox();
             this.InsuranceValidationLbl = new System.Windows.Forms.Label();
             this.ShowInformationTypeCmb = new System.Windows.Forms.ComboBox();
@@ -87,7 +87,7 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             this.Panel.Controls.Add(this.LogoutTimeoutCmb);
             this.Panel.Controls.Add(this.LogoutTimeoutLbl);
             this.Panel.Controls.Add(this.ComputerMessageTimeCmb);
-            this.Panel.Controls.Add(this.label1);
+            this.Panel.Controls.Add(this.ComputerMessageTimeLbl);
             this.Panel.Controls.Add(this.InsuranceValidationCmb);
             this.Panel.Controls.Add(this.InsuranceValidationLbl);
             this.Panel.Controls.Add(this.ShowInformationTypeCmb);
@@ -151,14 +151,14 @@ namespace Process_Gate_Managment_System.Forms.Configuration
             this.ComputerMessageTimeCmb.Size = new System.Drawing.Size(252, 22);
             this.ComputerMessageTimeCmb.TabIndex = 6;
             // 
-            // label1
+            // ComputerMessageTimeLbl
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(406, 188);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(133, 14);
-            this.label1.TabIndex = 37;
-            this.label1.Text = "زمان نمایش پیام سیستم";
+            this.ComputerMessageTimeLbl.AutoSize = true;
+            this.ComputerMessageTimeLbl.Location = new System.Drawing.Point(406, 188);
+            this.ComputerMessageTimeLbl.Name = "ComputerMessageTimeLbl";
+            this.ComputerMessageTimeLbl.Size = new System.Drawing.Size(133, 14);
+            this.ComputerMessageTimeLbl.TabIndex = 37;
+            this.ComputerMessageTimeLbl.Text = "زمان نمایش پیام سیستم";
             // 
             // InsuranceValidationCmb
             // 
@@ -382,7 +382,7 @@ namespace Process_Gate_Managment_System.Forms.Configuration
         private System.Windows.Forms.Label ShowInformationLbl;
         private System.Windows.Forms.ComboBox ShowInformationTimeCmb;
         private System.Windows.Forms.Label ShowInformationTimeLbl;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label ComputerMessageTimeLbl;
         private System.Windows.Forms.ComboBox ComputerMessageTimeCmb;
         private System.Windows.Forms.ComboBox LogoutTimeoutCmb;
         private System.Windows.Forms.Label LogoutTimeoutLbl;
