@@ -22,14 +22,14 @@ namespace Process_Gate_Managment_System.Forms
             this.InuranceLbl = new System.Windows.Forms.Label();
             this.CloseBtn = new System.Windows.Forms.Button();
             this.TitleLbl = new System.Windows.Forms.Label();
-            this.DeptValueLbl = new System.Windows.Forms.Label();
-            this.DeptLbl = new System.Windows.Forms.Label();
+            this.DebtValueLbl = new System.Windows.Forms.Label();
+            this.DebtLbl = new System.Windows.Forms.Label();
             this.ShopEnabledValueLbl = new System.Windows.Forms.Label();
             this.ShopEnabledLbl = new System.Windows.Forms.Label();
             this.LockValueLbl = new System.Windows.Forms.Label();
             this.LockLbl = new System.Windows.Forms.Label();
             this.ListView = new System.Windows.Forms.ListView();
-            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
+            this.NumberColumn = new System.Windows.Forms.ColumnHeader();
             this.ImageList = new System.Windows.Forms.ImageList(this.components);
             this.SportValueLbl = new System.Windows.Forms.Label();
             this.SportLbl = new System.Windows.Forms.Label();
@@ -59,8 +59,8 @@ namespace Process_Gate_Managment_System.Forms
             this.MainPanel.Controls.Add(this.InuranceLbl);
             this.MainPanel.Controls.Add(this.CloseBtn);
             this.MainPanel.Controls.Add(this.TitleLbl);
-            this.MainPanel.Controls.Add(this.DeptValueLbl);
-            this.MainPanel.Controls.Add(this.DeptLbl);
+            this.MainPanel.Controls.Add(this.DebtValueLbl);
+            this.MainPanel.Controls.Add(this.DebtLbl);
             this.MainPanel.Controls.Add(this.ShopEnabledValueLbl);
             this.MainPanel.Controls.Add(this.ShopEnabledLbl);
             this.MainPanel.Controls.Add(this.LockValueLbl);
@@ -138,26 +138,26 @@ namespace Process_Gate_Managment_System.Forms
             this.TitleLbl.TabIndex = 34;
             this.TitleLbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // DeptValueLbl
+            // DebtValueLbl
             // 
-            this.DeptValueLbl.BackColor = System.Drawing.Color.FromArgb(234, 234, 234);
-            this.DeptValueLbl.Location = new System.Drawing.Point(10, 345);
-            this.DeptValueLbl.Margin = new System.Windows.Forms.Padding(0);
-            this.DeptValueLbl.Name = "DeptValueLbl";
-            this.DeptValueLbl.Padding = new System.Windows.Forms.Padding(3);
-            this.DeptValueLbl.Size = new System.Drawing.Size(309, 24);
-            this.DeptValueLbl.TabIndex = 32;
+            this.DebtValueLbl.BackColor = System.Drawing.Color.FromArgb(234, 234, 234);
+            this.DebtValueLbl.Location = new System.Drawing.Point(10, 345);
+            this.DebtValueLbl.Margin = new System.Windows.Forms.Padding(0);
+            this.DebtValueLbl.Name = "DebtValueLbl";
+            this.DebtValueLbl.Padding = new System.Windows.Forms.Padding(3);
+            this.DebtValueLbl.Size = new System.Drawing.Size(309, 24);
+            this.DebtValueLbl.TabIndex = 32;
             // 
-            // DeptLbl
+            // DebtLbl
             // 
-            this.DeptLbl.BackColor = System.Drawing.Color.FromArgb(234, 234, 234);
-            this.DeptLbl.Location = new System.Drawing.Point(323, 345);
-            this.DeptLbl.Margin = new System.Windows.Forms.Padding(0);
-            this.DeptLbl.Name = "DeptLbl";
-            this.DeptLbl.Padding = new System.Windows.Forms.Padding(3);
-            this.DeptLbl.Size = new System.Drawing.Size(115, 24);
-            this.DeptLbl.TabIndex = 31;
-            this.DeptLbl.Text = "وضعیت بدهی";
+            this.DebtLbl.BackColor = System.Drawing.Color.FromArgb(234, 234, 234);
+            this.DebtLbl.Location = new System.Drawing.Point(323, 345);
+            this.DebtLbl.Margin = new System.Windows.Forms.Padding(0);
+            this.DebtLbl.Name = "DebtLbl";
+            this.DebtLbl.Padding = new System.Windows.Forms.Padding(3);
+            this.DebtLbl.Size = new System.Drawing.Size(115, 24);
+            this.DebtLbl.TabIndex = 31;
+            this.DebtLbl.Text = "وضعیت بدهی";
             // 
             // ShopEnabledValueLbl
             // 
@@ -207,7 +207,7 @@ namespace Process_Gate_Managment_System.Forms
             this.ListView.BackgroundImageTiled = true;
             this.ListView.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.ListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.columnHeader1});
+            this.NumberColumn});
             this.ListView.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ListView.FullRowSelect = true;
             this.ListView.ImeMode = System.Windows.Forms.ImeMode.On;
@@ -223,9 +223,9 @@ namespace Process_Gate_Managment_System.Forms
             this.ListView.View = System.Windows.Forms.View.List;
             this.ListView.SelectedIndexChanged += new System.EventHandler(this.ListView_SelectedIndexChanged);
             // 
-            // columnHeader1
+            // NumberColumn
             // 
-            this.columnHeader1.Width = 50;
+            this.NumberColumn.Width = 50;
             // 
             // ImageList
             // 
@@ -457,13 +457,13 @@ namespace Process_Gate_Managment_System.Forms
         private System.Windows.Forms.Label SessionValueLbl;
         private System.Windows.Forms.Label SessionLbl;
         private System.Windows.Forms.ListView ListView;
-        private System.Windows.Forms.ColumnHeader columnHeader1;
+        private System.Windows.Forms.ColumnHeader NumberColumn;
         private System.Windows.Forms.Label ShopEnabledValueLbl;
         private System.Windows.Forms.Label ShopEnabledLbl;
         private System.Windows.Forms.Label LockValueLbl;
         private System.Windows.Forms.Label LockLbl;
-        private System.Windows.Forms.Label DeptValueLbl;
-        private System.Windows.Forms.Label DeptLbl;
+        private System.Windows.Forms.Label DebtValueLbl;
+        private System.Windows.Forms.Label DebtLbl;
         private System.Windows.Forms.ImageList ImageList;
         private System.Windows.Forms.Label TitleLbl;
         private System.Windows.Forms.Button CloseBtn;

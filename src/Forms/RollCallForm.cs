@@ -98,24 +98,24 @@ namespace Process_Gate_Managment_System.Forms
             // A positive value means the member owes money and a negative one means credit. Credit
             // is shown without its sign, so -50000 displays as 50000. With no member, none of the
             // branches run and the label keeps its designer state.
-            decimal DevtValue = Log.Member.GetDebtor(Database, Member);
-            if (Member != null && DevtValue == 0)
+            decimal Debt = Log.Member.GetDebtor(Database, Member);
+            if (Member != null && Debt == 0)
             {
-                DeptValueLbl.Text = "بیحساب";
-                DeptValueLbl.ForeColor = System.Drawing.Color.Black;
+                DebtValueLbl.Text = "بیحساب";
+                DebtValueLbl.ForeColor = System.Drawing.Color.Black;
             }
-            else if (Member != null && DevtValue > 0)
+            else if (Member != null && Debt > 0)
             {
 
-                DeptValueLbl.Text = "بدهکار" + string.Format(" [{0}]", DevtValue);
-                DeptValueLbl.ForeColor = System.Drawing.Color.Red;
-                DeptValueLbl.Font = new System.Drawing.Font("tahoma", 12, System.Drawing.FontStyle.Bold);
+                DebtValueLbl.Text = "بدهکار" + string.Format(" [{0}]", Debt);
+                DebtValueLbl.ForeColor = System.Drawing.Color.Red;
+                DebtValueLbl.Font = new System.Drawing.Font("tahoma", 12, System.Drawing.FontStyle.Bold);
             }
-            else if (Member != null && DevtValue < 0)
+            else if (Member != null && Debt < 0)
             {
-                DeptValueLbl.Text = "بستانکار" + string.Format(" [{0}]", -DevtValue);
-                DeptValueLbl.ForeColor = System.Drawing.Color.Green;
-                DeptValueLbl.Font = new System.Drawing.Font("tahoma", 12, System.Drawing.FontStyle.Bold);
+                DebtValueLbl.Text = "بستانکار" + string.Format(" [{0}]", -Debt);
+                DebtValueLbl.ForeColor = System.Drawing.Color.Green;
+                DebtValueLbl.Font = new System.Drawing.Font("tahoma", 12, System.Drawing.FontStyle.Bold);
             }
             ShopEnabledValueLbl.Text = Member != null && Member.ShopEnabled ? "بیحساب" : "بدهکار";
             if (Member != null && Member.ExpirationDate != null)
@@ -164,54 +164,44 @@ namespace Process_Gate_Managment_System.Forms
             {
                 try
                 {
-                    int salonid1 = Config.Gate.Salon1.ID;
-                    int salonid2 = Config.Gate.Salon2.ID;
-                    int salonid3 = Config.Gate.Salon3.ID;
-                    int salonid4 = Config.Gate.Salon4.ID;
-
-                    int s1 = Config.Gate.Salon1.PrintFish;
-                    int s2 = Config.Gate.Salon2.PrintFish;
-                    int s3 = Config.Gate.Salon3.PrintFish;
-                    int s4 = Config.Gate.Salon4.PrintFish;
-
                     bool Print = false;
                     // PrintFish rules: 1 prints on check-in only, 2 on check-out only, and 3 on
                     // both. Any other value never prints. The four halls are checked
                     // independently, and any match turns printing on.
-                    if (Salon.SalonId == salonid1)
+                    if (Salon.SalonId == Config.Gate.Salon1.ID)
                     {
-                        if (s1 == 1 && Type == RollCallType.Login)
+                        if (Config.Gate.Salon1.PrintFish == 1 && Type == RollCallType.Login)
                             Print = true;
-                        else if (s1 == 2 && Type == RollCallType.Logout)
+                        else if (Config.Gate.Salon1.PrintFish == 2 && Type == RollCallType.Logout)
                             Print = true;
-                        else if (s1 == 3)
+                        else if (Config.Gate.Salon1.PrintFish == 3)
                             Print = true;
                     }
-                    if (Salon.SalonId == salonid2)
+                    if (Salon.SalonId == Config.Gate.Salon2.ID)
                     {
-                        if (s2 == 1 && Type == RollCallType.Login)
+                        if (Config.Gate.Salon2.PrintFish == 1 && Type == RollCallType.Login)
                             Print = true;
-                        else if (s2 == 2 && Type == RollCallType.Logout)
+                        else if (Config.Gate.Salon2.PrintFish == 2 && Type == RollCallType.Logout)
                             Print = true;
-                        else if (s2 == 3)
+                        else if (Config.Gate.Salon2.PrintFish == 3)
                             Print = true;
                     }
-                    if (Salon.SalonId == salonid3)
+                    if (Salon.SalonId == Config.Gate.Salon3.ID)
                     {
-                        if (s3 == 1 && Type == RollCallType.Login)
+                        if (Config.Gate.Salon3.PrintFish == 1 && Type == RollCallType.Login)
                             Print = true;
-                        else if (s3 == 2 && Type == RollCallType.Logout)
+                        else if (Config.Gate.Salon3.PrintFish == 2 && Type == RollCallType.Logout)
                             Print = true;
-                        else if (s3 == 3)
+                        else if (Config.Gate.Salon3.PrintFish == 3)
                             Print = true;
                     }
-                    if (Salon.SalonId == salonid4)
+                    if (Salon.SalonId == Config.Gate.Salon4.ID)
                     {
-                        if (s4 == 1 && Type == RollCallType.Login)
+                        if (Config.Gate.Salon4.PrintFish == 1 && Type == RollCallType.Login)
                             Print = true;
-                        else if (s4 == 2 && Type == RollCallType.Logout)
+                        else if (Config.Gate.Salon4.PrintFish == 2 && Type == RollCallType.Logout)
                             Print = true;
-                        else if (s4 == 3)
+                        else if (Config.Gate.Salon4.PrintFish == 3)
                             Print = true;
                     }
                     if (!Print)
@@ -272,14 +262,13 @@ namespace Process_Gate_Managment_System.Forms
             Forms.Main.AlertForm AlertForm = new Main.AlertForm("آیا مطمئن هستید؟", Main.MessageIcon.Question, Main.MessageButton.YesNo);
             if (AlertForm.ShowDialog() != DialogResult.Yes)
                 return;
-            int Code = 0;
             // On check-out the locker is taken back from the member. On check-in it is handed to
             // the member.
             if (Type == RollCallType.Logout)
-                LockHistory.DeliveryLockFromMember(Database, Member, Lock, Date.Now(), Time.Now(), out Code);
+                LockHistory.DeliveryLockFromMember(Database, Member, Lock, Date.Now(), Time.Now(), out _);
             else
-                LockHistory.DeliveryLockToMember(Database, Member, Lock, Date.Now(), Time.Now(), out Code);
-            // The window closes after the delivery call whatever the returned Code is.
+                LockHistory.DeliveryLockToMember(Database, Member, Lock, Date.Now(), Time.Now(), out _);
+            // The window closes after the delivery call whatever it returns.
             Close();
         }
 
