@@ -157,8 +157,7 @@ namespace Process_Gate_Managment_System
         {
             try
             {
-                byte[] Bytes = new byte[Data.Length];
-                Bytes = System.Text.Encoding.UTF8.GetBytes(Data);
+                byte[] Bytes = System.Text.Encoding.UTF8.GetBytes(Data);
                 return Convert.ToBase64String(Bytes);
             }
             catch
