@@ -479,7 +479,7 @@ namespace Process_Gate_Managment_System.Forms.Main
                 UpdateForm UpdateForm = new UpdateForm();
                 UpdateForm.Shown += (object sender, EventArgs e) => {
                     int Index = 0;
-                    Timer.Tick += (object Sender1) =>
+                    Timer.Tick += (object Sender) =>
                     {
                        string FileName = OpenFileDialog.FileNames[Index];
                        Card.Copy(Config.Gate.SourceCardsFile, FileName);
